@@ -1,0 +1,14 @@
+using System;
+using Android.Runtime;
+
+namespace RX.Functions {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='rx.functions']/interface[@name='Action3']"
+	[global::Android.Runtime.Register ("rx/functions/Action3", "", "RX.Functions.IAction3Invoker")]
+	[global::Java.Interop.JavaTypeParameters (new string [] {"T1", "T2", "T3"})]
+	public interface IAction3 : global::RX.Functions.IAction, global::RX.Functions.IFunction {
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='rx.functions']/interface[@name='Action3']/method[@name='call' and count(parameter)=3 and parameter[1][@type='T1'] and parameter[2][@type='T2'] and parameter[3][@type='T3']]"
+		[Register ("call", "(Ljava/lang/Object;Ljava/lang/Object;Ljava/lang/Object;)V", "GetCall_Ljava_lang_Object_Ljava_lang_Object_Ljava_lang_Object_Handler:RX.Functions.IAction3Invoker, Naxam.RxJava.Droid")]
+		void Call (global::Java.Lang.Object p0, global::Java.Lang.Object p1, global::Java.Lang.Object p2);
+	}
+}

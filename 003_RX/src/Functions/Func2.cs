@@ -1,0 +1,14 @@
+using System;
+using Android.Runtime;
+
+namespace RX.Functions {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='rx.functions']/interface[@name='Func2']"
+	[global::Android.Runtime.Register ("rx/functions/Func2", "", "RX.Functions.IFunc2Invoker")]
+	[global::Java.Interop.JavaTypeParameters (new string [] {"T1", "T2", "R"})]
+	public interface IFunc2 : global::RX.Functions.IFunction {
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='rx.functions']/interface[@name='Func2']/method[@name='call' and count(parameter)=2 and parameter[1][@type='T1'] and parameter[2][@type='T2']]"
+		[Register ("call", "(Ljava/lang/Object;Ljava/lang/Object;)Ljava/lang/Object;", "GetCall_Ljava_lang_Object_Ljava_lang_Object_Handler:RX.Functions.IFunc2Invoker, Naxam.RxJava.Droid")]
+		global::Java.Lang.Object Call (global::Java.Lang.Object p0, global::Java.Lang.Object p1);
+	}
+}
