@@ -3,8 +3,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace RX {
-	[global::Android.Runtime.Register ("rx/Observable", DoNotGenerateAcw=true)]
-	[global::Java.Interop.JavaTypeParameters (new string [] {"T"})]
 	public partial class Observable : global::Java.Lang.Object {
 
 		// Each method ID is looked up once on first call and cached in a static field; the

@@ -4,8 +4,6 @@ using Java.Interop;
 
 namespace RX {
 	// Metadata.xml XPath class reference: path="/api/package[@name='rx']/class[@name='Observable']"
-	[global::Android.Runtime.Register ("rx/Observable", DoNotGenerateAcw=true)]
-	[global::Java.Interop.JavaTypeParameters (new string [] {"T"})]
 	public partial class Observable : global::Java.Lang.Object {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='rx']/class[@name='Observable']/method[@name='merge' and count(parameter)=8 and parameter[1][@type='rx.Observable<? extends T>'] and parameter[2][@type='rx.Observable<? extends T>'] and parameter[3][@type='rx.Observable<? extends T>'] and parameter[4][@type='rx.Observable<? extends T>'] and parameter[5][@type='rx.Observable<? extends T>'] and parameter[6][@type='rx.Observable<? extends T>'] and parameter[7][@type='rx.Observable<? extends T>'] and parameter[8][@type='rx.Observable<? extends T>']]"

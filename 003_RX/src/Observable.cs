@@ -77,32 +77,12 @@ namespace RX
         private static Delegate cb_compose_Lrx_Observable_Transformer_;
         // This is the method ID paired with cb_compose. The delegate and the ID belong to the same
         // Java method and must stay matched.
-        private static IntPtr id_compose_Lrx_Observable_Transformer_;
         // This concat takes one Observable of Observables. The following fields, up to line 66,
         // take from two to nine Observable arguments, one field per arity.
-        private static IntPtr id_concat_Lrx_Observable_;
-        private static IntPtr id_concat_Lrx_Observable_Lrx_Observable_;
-        private static IntPtr id_concat_Lrx_Observable_Lrx_Observable_Lrx_Observable_;
-        private static IntPtr id_concat_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_;
-        private static IntPtr id_concat_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_;
-        private static IntPtr id_concat_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_;
-        private static IntPtr id_concat_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_;
-        private static IntPtr id_concat_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_;
-        private static IntPtr id_concat_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_;
         // The DelayError variants are separate Java methods with their own signatures, not flags
         // on concat, so they cannot reuse the concat IDs.
-        private static IntPtr id_concatDelayError_Ljava_lang_Iterable_;
-        private static IntPtr id_concatDelayError_Lrx_Observable_;
         // concatEager with and without a trailing int are different signatures, so the _I forms
         // need their own IDs.
-        private static IntPtr id_concatEager_Ljava_lang_Iterable_;
-        private static IntPtr id_concatEager_Ljava_lang_Iterable_I;
-        private static IntPtr id_concatEager_Lrx_Observable_;
-        private static IntPtr id_concatEager_Lrx_Observable_I;
-        private static IntPtr id_concatEager_Lrx_Observable_Lrx_Observable_;
-        private static IntPtr id_concatEager_Lrx_Observable_Lrx_Observable_Lrx_Observable_;
-        private static IntPtr id_concatEager_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_;
-        private static IntPtr id_concatEager_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_;
         private static IntPtr id_concatEager_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_;
         private static IntPtr id_concatEager_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_;
         private static IntPtr id_concatEager_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_;
@@ -139,10 +119,7 @@ namespace RX
         private static IntPtr id_delaySubscription_JLjava_util_concurrent_TimeUnit_Lrx_Scheduler_;
         private static IntPtr id_delaySubscription_Lrx_functions_Func0_;
         private static IntPtr id_delaySubscription_Lrx_Observable_;
-        private static IntPtr id_dematerialize;
-        private static IntPtr id_distinct;
         private static IntPtr id_distinct_Lrx_functions_Func1_;
-        private static IntPtr id_distinctUntilChanged;
         private static IntPtr id_distinctUntilChanged_Lrx_functions_Func1_;
         private static IntPtr id_distinctUntilChanged_Lrx_functions_Func2_;
         private static IntPtr id_doAfterTerminate_Lrx_functions_Action0_;
@@ -151,28 +128,18 @@ namespace RX
         // doOnEach takes either an Action1 or an Observer. These are two different Java signatures
         // with two IDs.
         private static IntPtr id_doOnEach_Lrx_Observer_;
-        private static IntPtr id_doOnError_Lrx_functions_Action1_;
         private static IntPtr id_doOnNext_Lrx_functions_Action1_;
         private static IntPtr id_doOnRequest_Lrx_functions_Action1_;
         private static IntPtr id_doOnSubscribe_Lrx_functions_Action0_;
-        private static IntPtr id_doOnTerminate_Lrx_functions_Action0_;
         private static IntPtr id_doOnUnsubscribe_Lrx_functions_Action0_;
-        private static IntPtr id_elementAt_I;
         // The int index comes before the default Object, as the letters ILjava_lang_Object_ show.
         // Arguments must be passed in that order.
-        private static IntPtr id_elementAtOrDefault_ILjava_lang_Object_;
-        private static IntPtr id_empty;
-        private static IntPtr id_error_Ljava_lang_Throwable_;
-        private static IntPtr id_exists_Lrx_functions_Func1_;
         // This is the callback delegate for extend, which follows the same keep-alive rule as
         // cb_compose. It pairs with the ID on the next line.
         private static Delegate cb_extend_Lrx_functions_Func1_;
         private static IntPtr id_extend_Lrx_functions_Func1_;
         private static IntPtr id_filter_Lrx_functions_Func1_;
         private static IntPtr id_finallyDo_Lrx_functions_Action0_;
-        private static IntPtr id_first;
-        private static IntPtr id_first_Lrx_functions_Func1_;
-        private static IntPtr id_firstOrDefault_Ljava_lang_Object_;
         private static IntPtr id_firstOrDefault_Ljava_lang_Object_Lrx_functions_Func1_;
         private static IntPtr id_flatMap_Lrx_functions_Func1_;
         private static IntPtr id_flatMap_Lrx_functions_Func1_I;
@@ -223,26 +190,6 @@ namespace RX
         private static IntPtr id_just_Ljava_lang_Object_Ljava_lang_Object_Ljava_lang_Object_Ljava_lang_Object_Ljava_lang_Object_Ljava_lang_Object_;
         private static IntPtr id_just_Ljava_lang_Object_Ljava_lang_Object_Ljava_lang_Object_Ljava_lang_Object_Ljava_lang_Object_Ljava_lang_Object_Ljava_lang_Object_;
         private static IntPtr id_just_Ljava_lang_Object_Ljava_lang_Object_Ljava_lang_Object_Ljava_lang_Object_Ljava_lang_Object_Ljava_lang_Object_Ljava_lang_Object_Ljava_lang_Object_;
-        private static IntPtr id_just_Ljava_lang_Object_Ljava_lang_Object_Ljava_lang_Object_Ljava_lang_Object_Ljava_lang_Object_Ljava_lang_Object_Ljava_lang_Object_Ljava_lang_Object_Ljava_lang_Object_;
-        private static IntPtr id_just_Ljava_lang_Object_Ljava_lang_Object_Ljava_lang_Object_Ljava_lang_Object_Ljava_lang_Object_Ljava_lang_Object_Ljava_lang_Object_Ljava_lang_Object_Ljava_lang_Object_Ljava_lang_Object_;
-        private static IntPtr id_last;
-        private static IntPtr id_last_Lrx_functions_Func1_;
-        private static IntPtr id_lastOrDefault_Ljava_lang_Object_;
-        private static IntPtr id_lastOrDefault_Ljava_lang_Object_Lrx_functions_Func1_;
-        private static IntPtr id_lift_Lrx_Observable_Operator_;
-        private static IntPtr id_limit_I;
-        private static IntPtr id_map_Lrx_functions_Func1_;
-        private static IntPtr id_materialize;
-        private static IntPtr id_merge_Ljava_lang_Iterable_;
-        private static IntPtr id_merge_Ljava_lang_Iterable_I;
-        private static IntPtr id_merge_Lrx_Observable_;
-        private static IntPtr id_merge_Lrx_Observable_I;
-        private static IntPtr id_merge_Lrx_Observable_Lrx_Observable_;
-        private static IntPtr id_merge_Lrx_Observable_Lrx_Observable_Lrx_Observable_;
-        private static IntPtr id_merge_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_;
-        private static IntPtr id_merge_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_;
-        private static IntPtr id_merge_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_;
-        private static IntPtr id_merge_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_;
         private static IntPtr id_merge_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_;
         private static IntPtr id_merge_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_Lrx_Observable_;
         // merge_array takes a Java array of Observable. Its _I form adds an int after the array.
@@ -431,10 +378,8 @@ namespace RX
         private static IntPtr id_toSortedList_Lrx_functions_Func2_I;
         private static IntPtr id_unsafeSubscribe_Lrx_Subscriber_;
         private static IntPtr id_unsubscribeOn_Lrx_Scheduler_;
-        private static IntPtr id_using_Lrx_functions_Func0_Lrx_functions_Func1_Lrx_functions_Action1_;
         // The Z form adds a trailing boolean to the three-function using overload. It is a
         // separate method ID from the one on the line above.
-        private static IntPtr id_using_Lrx_functions_Func0_Lrx_functions_Func1_Lrx_functions_Action1_Z;
         private static IntPtr id_window_I;
         private static IntPtr id_window_II;
         private static IntPtr id_window_JLjava_util_concurrent_TimeUnit_;

@@ -4,8 +4,6 @@ using Android.Runtime;
 namespace RX
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='rx']/class[@name='Observable']"
-	[global::Android.Runtime.Register("rx/Observable", DoNotGenerateAcw = true)]
-	[global::Java.Interop.JavaTypeParameters(new string[]{ "T"})]
 	public partial class Observable : global::Java.Lang.Object
 	{
 		[Register("delay", "(Lrx/functions/Func1;)Lrx/Observable;", "")]

@@ -5,7 +5,7 @@ namespace RX.Observables {
 	// Metadata.xml XPath class reference: path="/api/package[@name='rx.observables']/class[@name='ConnectableObservable']"
 	[global::Android.Runtime.Register ("rx/observables/ConnectableObservable", DoNotGenerateAcw=true)]
 	[global::Java.Interop.JavaTypeParameters (new string [] {"T"})]
-	public abstract class ConnectableObservable : global::RX.Observables.Observable {
+	public abstract class ConnectableObservable : global::RX.Observable {
 		// Cached JNI class reference; 'new' hides the base class's field so this type resolves its
 		// own Java class rather than the base's.
 		internal new static IntPtr java_class_handle;
@@ -36,7 +36,7 @@ namespace RX.Observables {
 		static IntPtr id_ctor_Lrx_Observable_OnSubscribe_;
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='rx.observables']/class[@name='ConnectableObservable']/constructor[@name='ConnectableObservable' and count(parameter)=1 and parameter[1][@type='rx.Observable.OnSubscribe']]"
 		[Register (".ctor", "(Lrx/Observable$OnSubscribe;)V", "")]
-		protected unsafe ConnectableObservable (global::RX.Observables.Observable.IOnSubscribe onSubscribe) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		protected unsafe ConnectableObservable (global::RX.Observable.IOnSubscribe onSubscribe) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means the Java object already exists, as when Java constructs a
 			// managed subclass, so creating another would leave two peers.
@@ -93,7 +93,7 @@ namespace RX.Observables {
 		static IntPtr id_autoConnect;
 		// Metadata.xml XPath method reference: path="/api/package[@name='rx.observables']/class[@name='ConnectableObservable']/method[@name='autoConnect' and count(parameter)=0]"
 		[Register ("autoConnect", "()Lrx/Observable;", "GetAutoConnectHandler")]
-		public virtual unsafe global::RX.Observables.Observable AutoConnect ()
+		public virtual unsafe global::RX.Observable AutoConnect ()
 		{
 			if (id_autoConnect == IntPtr.Zero)
 				id_autoConnect = JNIEnv.GetMethodID (class_ref, "autoConnect", "()Lrx/Observable;");
@@ -101,9 +101,9 @@ namespace RX.Observables {
 			// Java implementation so a managed override that calls base does not recurse back into
 			// itself.
 			if (GetType () == ThresholdType)
-				return global::Java.Lang.Object.GetObject<global::RX.Observables.Observable> (JNIEnv.CallObjectMethod (Handle, id_autoConnect), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::RX.Observable> (JNIEnv.CallObjectMethod (Handle, id_autoConnect), JniHandleOwnership.TransferLocalRef);
 			else
-				return global::Java.Lang.Object.GetObject<global::RX.Observables.Observable> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "autoConnect", "()Lrx/Observable;")), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::RX.Observable> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "autoConnect", "()Lrx/Observable;")), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate cb_autoConnect_I;
@@ -126,16 +126,16 @@ namespace RX.Observables {
 		static IntPtr id_autoConnect_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='rx.observables']/class[@name='ConnectableObservable']/method[@name='autoConnect' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("autoConnect", "(I)Lrx/Observable;", "GetAutoConnect_IHandler")]
-		public virtual unsafe global::RX.Observables.Observable AutoConnect (int numberOfSubscribers)
+		public virtual unsafe global::RX.Observable AutoConnect (int numberOfSubscribers)
 		{
 			if (id_autoConnect_I == IntPtr.Zero)
 				id_autoConnect_I = JNIEnv.GetMethodID (class_ref, "autoConnect", "(I)Lrx/Observable;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (numberOfSubscribers);
 			if (GetType () == ThresholdType)
-				return global::Java.Lang.Object.GetObject<global::RX.Observables.Observable> (JNIEnv.CallObjectMethod (Handle, id_autoConnect_I, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::RX.Observable> (JNIEnv.CallObjectMethod (Handle, id_autoConnect_I, __args), JniHandleOwnership.TransferLocalRef);
 			else
-				return global::Java.Lang.Object.GetObject<global::RX.Observables.Observable> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "autoConnect", "(I)Lrx/Observable;"), __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::RX.Observable> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "autoConnect", "(I)Lrx/Observable;"), __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate cb_autoConnect_ILrx_functions_Action1_;
@@ -161,7 +161,7 @@ namespace RX.Observables {
 		static IntPtr id_autoConnect_ILrx_functions_Action1_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='rx.observables']/class[@name='ConnectableObservable']/method[@name='autoConnect' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='rx.functions.Action1']]"
 		[Register ("autoConnect", "(ILrx/functions/Action1;)Lrx/Observable;", "GetAutoConnect_ILrx_functions_Action1_Handler")]
-		public virtual unsafe global::RX.Observables.Observable AutoConnect (int numberOfSubscribers, global::RX.Functions.IAction1 connection)
+		public virtual unsafe global::RX.Observable AutoConnect (int numberOfSubscribers, global::RX.Functions.IAction1 connection)
 		{
 			if (id_autoConnect_ILrx_functions_Action1_ == IntPtr.Zero)
 				id_autoConnect_ILrx_functions_Action1_ = JNIEnv.GetMethodID (class_ref, "autoConnect", "(ILrx/functions/Action1;)Lrx/Observable;");
@@ -169,11 +169,11 @@ namespace RX.Observables {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (numberOfSubscribers);
 			__args [1] = new JValue (connection);
-			global::RX.Observables.Observable __ret;
+			global::RX.Observable __ret;
 			if (GetType () == ThresholdType)
-				__ret = global::Java.Lang.Object.GetObject<global::RX.Observables.Observable> (JNIEnv.CallObjectMethod (Handle, id_autoConnect_ILrx_functions_Action1_, __args), JniHandleOwnership.TransferLocalRef);
+				__ret = global::Java.Lang.Object.GetObject<global::RX.Observable> (JNIEnv.CallObjectMethod (Handle, id_autoConnect_ILrx_functions_Action1_, __args), JniHandleOwnership.TransferLocalRef);
 			else
-				__ret = global::Java.Lang.Object.GetObject<global::RX.Observables.Observable> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "autoConnect", "(ILrx/functions/Action1;)Lrx/Observable;"), __args), JniHandleOwnership.TransferLocalRef);
+				__ret = global::Java.Lang.Object.GetObject<global::RX.Observable> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "autoConnect", "(ILrx/functions/Action1;)Lrx/Observable;"), __args), JniHandleOwnership.TransferLocalRef);
 			return __ret;
 		}
 
@@ -231,16 +231,16 @@ namespace RX.Observables {
 		static IntPtr id_refCount;
 		// Metadata.xml XPath method reference: path="/api/package[@name='rx.observables']/class[@name='ConnectableObservable']/method[@name='refCount' and count(parameter)=0]"
 		[Register ("refCount", "()Lrx/Observable;", "GetRefCountHandler")]
-		public virtual unsafe global::RX.Observables.Observable RefCount ()
+		public virtual unsafe global::RX.Observable RefCount ()
 		{
 			if (id_refCount == IntPtr.Zero)
 				id_refCount = JNIEnv.GetMethodID (class_ref, "refCount", "()Lrx/Observable;");
 			// Same dispatch rule as AutoConnect: nonvirtual for subclasses to avoid recursing into
 			// an override.
 			if (GetType () == ThresholdType)
-				return global::Java.Lang.Object.GetObject<global::RX.Observables.Observable> (JNIEnv.CallObjectMethod (Handle, id_refCount), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::RX.Observable> (JNIEnv.CallObjectMethod (Handle, id_refCount), JniHandleOwnership.TransferLocalRef);
 			else
-				return global::Java.Lang.Object.GetObject<global::RX.Observables.Observable> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "refCount", "()Lrx/Observable;")), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::RX.Observable> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "refCount", "()Lrx/Observable;")), JniHandleOwnership.TransferLocalRef);
 		}
 
 	}

@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace RX.Observables {
 	// Metadata.xml XPath class reference: path="/api/package[@name='rx.observables']/class[@name='SyncOnSubscribe']"
 	[global::Android.Runtime.Register ("rx/observables/SyncOnSubscribe", DoNotGenerateAcw=true)]
-	internal class SyncOnSubscribeInvoker : SyncOnSubscribe, global::RX.Observables.Observable.IOnSubscribe, global::RX.Functions.IAction1, global::RX.Functions.IAction, global::RX.Functions.IFunction {
+	internal class SyncOnSubscribeInvoker : SyncOnSubscribe, global::RX.Observable.IOnSubscribe, global::RX.Functions.IAction1, global::RX.Functions.IAction, global::RX.Functions.IFunction {
 		/// <summary>
 		/// Matches GetType(), so inherited virtual wrappers dispatch directly to the Java object.
 		/// </summary>
