@@ -15,7 +15,7 @@ namespace Com.Brarenix.Sdk.Core.DB
 	/// com/brarenix/sdk/core/db/AdvisoryDatabase
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/brarenix/sdk/core/db/AdvisoryDatabase", DoNotGenerateAcw=true)]
-	public class AdvisoryDatabase : global::Com.Brarenix.Sdk.Core.DB.CommonDbMethods {
+	public class AdvisoryDatabase : global::Com.Brarenix.Sdk.Core.CommonDbMethods {
 
 		/// <summary>
 		/// Cached JNI class reference, filled on first use of class_ref; FindClass only looks the

@@ -14,7 +14,7 @@ namespace Com.Brarenix.Sdk.Core.DB {
 	/// com/brarenix/sdk/core/db/AlertDatabase
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/brarenix/sdk/core/db/AlertDatabase", DoNotGenerateAcw=true)]
-	public class AlertDatabase : global::Com.Brarenix.Sdk.Core.DB.CommonDbMethods {
+	public class AlertDatabase : global::Com.Brarenix.Sdk.Core.CommonDbMethods {
 		/// <summary>
 		/// This hides the base handle, so AlertDatabase resolves its own Java class.
 		/// </summary>

@@ -6,7 +6,7 @@ using static Java.Interop.JniEnvironment.InstanceMethods;
 namespace Com.Brarenix.Sdk.Core.DB {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.brarenix.sdk.core.db']/class[@name='AlertSourceDatabase']"
 	[global::Android.Runtime.Register ("com/brarenix/sdk/core/db/AlertSourceDatabase", DoNotGenerateAcw=true)]
-	public class AlertSourceDatabase : global::Com.Brarenix.Sdk.Core.DB.CommonDbMethods {
+	public class AlertSourceDatabase : global::Com.Brarenix.Sdk.Core.CommonDbMethods {
 		/// <summary>
 		/// Shadows the base class's cached handle so this type resolves its own Java class rather
 		/// than the parent's.

@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Com.Brarenix.Sdk.Core.DB {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.brarenix.sdk.core.db']/class[@name='TripDiseaseCommentDatabase']"
 	[global::Android.Runtime.Register ("com/brarenix/sdk/core/db/TripDiseaseCommentDatabase", DoNotGenerateAcw=true)]
-	public class TripDiseaseCommentDatabase : global::Com.Brarenix.Sdk.Core.DB.CommonDbMethods {
+	public class TripDiseaseCommentDatabase : global::Com.Brarenix.Sdk.Core.CommonDbMethods {
 		/// <summary>
 		/// The base class declares InsertOrUpdate over Java.Lang.Object, so this override narrows
 		/// it to the typed overload. A value that is not a TripDiseaseComment throws

@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Com.Brarenix.Sdk.Core.DB {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.brarenix.sdk.core.db']/class[@name='MedicationDatabase']"
 	[global::Android.Runtime.Register ("com/brarenix/sdk/core/db/MedicationDatabase", DoNotGenerateAcw=true)]
-	public class MedicationDatabase : global::Com.Brarenix.Sdk.Core.DB.CommonDbMethods {
+	public class MedicationDatabase : global::Com.Brarenix.Sdk.Core.CommonDbMethods {
 		/// <summary>
 		/// This narrows the base InsertOrUpdate(Object) to the Medication overload. Any other
 		/// object type throws InvalidCastException before reaching Java.

@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Com.Brarenix.Sdk.Core.DB {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.brarenix.sdk.core.db']/class[@name='VaccinationDatumDatabase']"
 	[global::Android.Runtime.Register ("com/brarenix/sdk/core/db/VaccinationDatumDatabase", DoNotGenerateAcw=true)]
-	public class VaccinationDatumDatabase : global::Com.Brarenix.Sdk.Core.DB.CommonDbMethods {
+	public class VaccinationDatumDatabase : global::Com.Brarenix.Sdk.Core.CommonDbMethods {
 		/// <summary>
 		/// This narrows InsertOrUpdate(Object) to VaccinationDatum. A wrong type throws
 		/// InvalidCastException before any JNI call.

@@ -6,7 +6,7 @@ namespace Com.Brarenix.Sdk.Core.DB
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.brarenix.sdk.core.db']/class[@name='CountryDatabase']"
 	[global::Android.Runtime.Register ("com/brarenix/sdk/core/db/CountryDatabase", DoNotGenerateAcw=true)]
-	public class CountryDatabase : global::Com.Brarenix.Sdk.Core.DB.CommonDbMethods {
+	public class CountryDatabase : global::Com.Brarenix.Sdk.Core.CommonDbMethods {
 		/// <summary>
 		/// Holds the cached class reference that FindClass fills on first use.
 		/// </summary>

@@ -12,7 +12,7 @@ namespace Com.Brarenix.Sdk.Core.DB
 	/// com/brarenix/sdk/core/db/CountryDivisionDatabase
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/brarenix/sdk/core/db/CountryDivisionDatabase", DoNotGenerateAcw=true)]
-	public class CountryDivisionDatabase : global::Com.Brarenix.Sdk.Core.DB.CommonDbMethods {
+	public class CountryDivisionDatabase : global::Com.Brarenix.Sdk.Core.CommonDbMethods {
 
 		/// <summary>
 		/// Cached JNI class reference, resolved on first access and reused afterward.

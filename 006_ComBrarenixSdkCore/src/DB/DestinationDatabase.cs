@@ -6,7 +6,7 @@ namespace Com.Brarenix.Sdk.Core.DB
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.brarenix.sdk.core.db']/class[@name='DestinationDatabase']"
 	[global::Android.Runtime.Register ("com/brarenix/sdk/core/db/DestinationDatabase", DoNotGenerateAcw=true)]
-	public class DestinationDatabase : global::Com.Brarenix.Sdk.Core.DB.CommonDbMethods {
+	public class DestinationDatabase : global::Com.Brarenix.Sdk.Core.CommonDbMethods {
 		/// <summary>
 		/// Holds the cached class reference that FindClass fills on first use and returns on every
 		/// later call.

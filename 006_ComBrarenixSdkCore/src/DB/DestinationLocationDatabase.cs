@@ -6,7 +6,7 @@ namespace Com.Brarenix.Sdk.Core.DB
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.brarenix.sdk.core.db']/class[@name='DestinationLocationDatabase']"
 	[global::Android.Runtime.Register ("com/brarenix/sdk/core/db/DestinationLocationDatabase", DoNotGenerateAcw=true)]
-	public class DestinationLocationDatabase : global::Com.Brarenix.Sdk.Core.DB.CommonDbMethods {
+	public class DestinationLocationDatabase : global::Com.Brarenix.Sdk.Core.CommonDbMethods {
 		/// <summary>
 		/// Holds the cached class reference that FindClass fills on first use.
 		/// </summary>

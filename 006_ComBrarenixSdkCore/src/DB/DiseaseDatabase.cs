@@ -15,7 +15,7 @@ namespace Com.Brarenix.Sdk.Core.DB
 	/// com/brarenix/sdk/core/db/DiseaseDatabase
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/brarenix/sdk/core/db/DiseaseDatabase", DoNotGenerateAcw=true)]
-	public class DiseaseDatabase : global::Com.Brarenix.Sdk.Core.DB.CommonDbMethods {
+	public class DiseaseDatabase : global::Com.Brarenix.Sdk.Core.CommonDbMethods {
 
 		/// <summary>
 		/// Cached JNI class reference, resolved lazily by FindClass.

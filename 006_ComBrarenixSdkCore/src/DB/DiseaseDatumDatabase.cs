@@ -12,7 +12,7 @@ namespace Com.Brarenix.Sdk.Core.DB
 	/// com/brarenix/sdk/core/db/DiseaseDatumDatabase
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/brarenix/sdk/core/db/DiseaseDatumDatabase", DoNotGenerateAcw=true)]
-	public class DiseaseDatumDatabase : global::Com.Brarenix.Sdk.Core.DB.CommonDbMethods {
+	public class DiseaseDatumDatabase : global::Com.Brarenix.Sdk.Core.CommonDbMethods {
 
 		/// <summary>
 		/// Cached JNI class reference, filled on first use.

@@ -14,7 +14,7 @@ namespace Com.Brarenix.Sdk.Core.DB {
 	/// com/brarenix/sdk/core/db/HospitalDatabase
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/brarenix/sdk/core/db/HospitalDatabase", DoNotGenerateAcw=true)]
-	public class HospitalDatabase : global::Com.Brarenix.Sdk.Core.DB.CommonDbMethods {
+	public class HospitalDatabase : global::Com.Brarenix.Sdk.Core.CommonDbMethods {
 		/// <summary>
 		/// Cached handle to the Java class. It is declared "new" so that this type resolves its own
 		/// class and not the one held by CommonDbMethods.

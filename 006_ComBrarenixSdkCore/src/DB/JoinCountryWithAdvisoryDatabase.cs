@@ -6,7 +6,7 @@ using static Java.Interop.JniEnvironment.InstanceMethods;
 namespace Com.Brarenix.Sdk.Core.DB {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.brarenix.sdk.core.db']/class[@name='JoinCountryWithAdvisoryDatabase']"
 	[global::Android.Runtime.Register ("com/brarenix/sdk/core/db/JoinCountryWithAdvisoryDatabase", DoNotGenerateAcw=true)]
-	public class JoinCountryWithAdvisoryDatabase : global::Com.Brarenix.Sdk.Core.DB.CommonJoinMethods {
+	public class JoinCountryWithAdvisoryDatabase : global::Com.Brarenix.Sdk.Core.CommonJoinMethods {
 		/// <summary>
 		/// Keeps this class's Java class reference apart from the base class's cache.
 		/// </summary>

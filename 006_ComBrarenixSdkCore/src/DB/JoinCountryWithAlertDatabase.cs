@@ -11,7 +11,7 @@ namespace Com.Brarenix.Sdk.Core.DB {
 	/// com/brarenix/sdk/core/db/JoinCountryWithAlertDatabase
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/brarenix/sdk/core/db/JoinCountryWithAlertDatabase", DoNotGenerateAcw=true)]
-	public class JoinCountryWithAlertDatabase : global::Com.Brarenix.Sdk.Core.DB.CommonJoinMethods {
+	public class JoinCountryWithAlertDatabase : global::Com.Brarenix.Sdk.Core.CommonJoinMethods {
 		/// <summary>
 		/// The per-class handle hides the one in CommonJoinMethods. Each binding type then resolves
 		/// its own Java class.

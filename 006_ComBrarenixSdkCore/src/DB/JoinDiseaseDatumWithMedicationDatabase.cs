@@ -6,7 +6,7 @@ using static Java.Interop.JniEnvironment.InstanceMethods;
 namespace Com.Brarenix.Sdk.Core.DB {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.brarenix.sdk.core.db']/class[@name='JoinDiseaseDatumWithMedicationDatabase']"
 	[global::Android.Runtime.Register ("com/brarenix/sdk/core/db/JoinDiseaseDatumWithMedicationDatabase", DoNotGenerateAcw=true)]
-	public class JoinDiseaseDatumWithMedicationDatabase : global::Com.Brarenix.Sdk.Core.DB.CommonJoinMethods {
+	public class JoinDiseaseDatumWithMedicationDatabase : global::Com.Brarenix.Sdk.Core.CommonJoinMethods {
 		/// <summary>
 		/// Shadows the parent's cached handle so this type resolves its own Java class.
 		/// </summary>

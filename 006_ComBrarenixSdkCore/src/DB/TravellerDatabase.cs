@@ -1,6 +1,5 @@
 using System;
 using Android.Runtime;
-using GreenDaoApi;
 using Java.Lang;
 using Com.Brarenix.Sdk.Core.Models;
 
@@ -8,7 +7,7 @@ namespace Com.Brarenix.Sdk.Core.DB
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.brarenix.sdk.core.db']/class[@name='TravellerDatabase']"
 	[global::Android.Runtime.Register ("com/brarenix/sdk/core/db/TravellerDatabase", DoNotGenerateAcw=true)]
-	public class TravellerDatabase : global::Com.Brarenix.Sdk.Core.DB.CommonDbMethods {
+	public class TravellerDatabase : global::Com.Brarenix.Sdk.Core.CommonDbMethods {
 		/// <summary>
 		/// Cached JNI class reference for TravellerDatabase, hiding the base class_ref so this
 		/// class is the one resolved.

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
-using GreenDaoApi;
 using Java.Lang;
 using Java.Util;
 using Com.Brarenix.Sdk.Core.Models;
@@ -10,7 +9,7 @@ namespace Com.Brarenix.Sdk.Core.DB
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.brarenix.sdk.core.db']/class[@name='TripVaccinationCommentDatabase']"
 	[global::Android.Runtime.Register ("com/brarenix/sdk/core/db/TripVaccinationCommentDatabase", DoNotGenerateAcw=true)]
-	public class TripVaccinationCommentDatabase : global::Com.Brarenix.Sdk.Core.DB.CommonDbMethods {
+	public class TripVaccinationCommentDatabase : global::Com.Brarenix.Sdk.Core.CommonDbMethods {
 		/// <summary>
 		/// Cached JNI class reference, filled on first use by FindClass and reused after; "new"
 		/// hides the base class's class_ref so this type resolves its own Java class.

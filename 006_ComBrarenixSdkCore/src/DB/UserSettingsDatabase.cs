@@ -1,6 +1,5 @@
 using System;
 using Android.Runtime;
-using GreenDaoApi;
 using Java.Lang;
 using Com.Brarenix.Sdk.Core.Models;
 
@@ -8,7 +7,7 @@ namespace Com.Brarenix.Sdk.Core.DB
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.brarenix.sdk.core.db']/class[@name='UserSettingsDatabase']"
 	[global::Android.Runtime.Register ("com/brarenix/sdk/core/db/UserSettingsDatabase", DoNotGenerateAcw=true)]
-	public class UserSettingsDatabase : global::Com.Brarenix.Sdk.Core.DB.CommonDbMethods {
+	public class UserSettingsDatabase : global::Com.Brarenix.Sdk.Core.CommonDbMethods {
 		/// <summary>
 		/// Cached JNI class reference for UserSettingsDatabase; "new" makes it resolve this class
 		/// rather than the base one.

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
-using GreenDaoApi;
 using Java.Lang;
 using Com.Brarenix.Sdk.Core.Models;
 
@@ -9,7 +8,7 @@ namespace Com.Brarenix.Sdk.Core.DB
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.brarenix.sdk.core.db']/class[@name='VaccinationDatabase']"
 	[global::Android.Runtime.Register ("com/brarenix/sdk/core/db/VaccinationDatabase", DoNotGenerateAcw=true)]
-	public class VaccinationDatabase : global::Com.Brarenix.Sdk.Core.DB.CommonDbMethods {
+	public class VaccinationDatabase : global::Com.Brarenix.Sdk.Core.CommonDbMethods {
 		/// <summary>
 		/// Cached JNI class reference for VaccinationDatabase; "new" hides the base member so
 		/// lookups target this class.

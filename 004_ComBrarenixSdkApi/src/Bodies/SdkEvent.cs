@@ -1,0 +1,27 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Brarenix.Sdk.Api.Bodies {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.brarenix.sdk.api.bodies']/class[@name='SdkEvent']"
+	[global::Android.Runtime.Register ("com/brarenix/sdk/api/bodies/SdkEvent", DoNotGenerateAcw=true)]
+	public class SdkEvent : global::Java.Lang.Object {
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/brarenix/sdk/api/bodies/SdkEvent", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (SdkEvent); }
+		}
+
+		protected SdkEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	}
+}

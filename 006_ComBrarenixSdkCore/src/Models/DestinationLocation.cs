@@ -1,0 +1,27 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Brarenix.Sdk.Core.Models {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.brarenix.sdk.core.models']/class[@name='DestinationLocation']"
+	[global::Android.Runtime.Register ("com/brarenix/sdk/core/models/DestinationLocation", DoNotGenerateAcw=true)]
+	public class DestinationLocation : global::Java.Lang.Object {
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/brarenix/sdk/core/models/DestinationLocation", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (DestinationLocation); }
+		}
+
+		protected DestinationLocation (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	}
+}

@@ -1,0 +1,27 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Brarenix.Sdk.Core.Models {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.brarenix.sdk.core.models']/class[@name='Medication']"
+	[global::Android.Runtime.Register ("com/brarenix/sdk/core/models/Medication", DoNotGenerateAcw=true)]
+	public class Medication : global::Java.Lang.Object {
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/brarenix/sdk/core/models/Medication", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (Medication); }
+		}
+
+		protected Medication (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	}
+}

@@ -1,0 +1,27 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Brarenix.Sdk.Core.Models {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.brarenix.sdk.core.models']/class[@name='Traveller']"
+	[global::Android.Runtime.Register ("com/brarenix/sdk/core/models/Traveller", DoNotGenerateAcw=true)]
+	public class Traveller : global::Java.Lang.Object {
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/brarenix/sdk/core/models/Traveller", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (Traveller); }
+		}
+
+		protected Traveller (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	}
+}

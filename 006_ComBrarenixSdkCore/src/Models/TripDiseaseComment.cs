@@ -1,0 +1,27 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Brarenix.Sdk.Core.Models {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.brarenix.sdk.core.models']/class[@name='TripDiseaseComment']"
+	[global::Android.Runtime.Register ("com/brarenix/sdk/core/models/TripDiseaseComment", DoNotGenerateAcw=true)]
+	public class TripDiseaseComment : global::Java.Lang.Object {
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/brarenix/sdk/core/models/TripDiseaseComment", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (TripDiseaseComment); }
+		}
+
+		protected TripDiseaseComment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	}
+}
