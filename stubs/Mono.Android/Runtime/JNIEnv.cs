@@ -156,15 +156,35 @@ namespace Android.Runtime {
 					if (t != null)
 						return t;
 				}
-				foreach (var t in typeof (JNIEnv).Assembly.GetTypes ()) {
-					var r = t.GetCustomAttribute<RegisterAttribute> (false);
-					if (r != null && r.Name == javaName)
-						return t;
-				}
+				if (Registered.TryGetValue (javaName, out var registered))
+					return registered;
 				if (pass == 0 && !LoadAssemblies ())
 					break;
 			}
 			return null;
+		}
+
+		static Dictionary<string, Type> registered;
+
+		/// <summary>The stand-in types of this assembly by their [Register] Java names.</summary>
+		static Dictionary<string, Type> Registered {
+			get {
+				if (registered != null)
+					return registered;
+				Type [] types;
+				try {
+					types = typeof (JNIEnv).Assembly.GetTypes ();
+				} catch (ReflectionTypeLoadException e) {
+					types = e.Types.Where (t => t != null).ToArray ();
+				}
+				var map = new Dictionary<string, Type> ();
+				foreach (var t in types) {
+					var r = t.GetCustomAttribute<RegisterAttribute> (false);
+					if (r != null && !map.ContainsKey (r.Name))
+						map [r.Name] = t;
+				}
+				return registered = map;
+			}
 		}
 
 		// The Java side of the libraries lives in assemblies beside the program that nothing else
