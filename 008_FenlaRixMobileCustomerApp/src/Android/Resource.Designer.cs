@@ -142,6 +142,7 @@ namespace FenlaRix.Mobile.CustomerApp.Android {
 			public const int WebAuthenticationBroker = 2130968705;
 			public const int webview = 2130968706;
 			public const int week = 2130968707;
+			public const int customActionBar = 2130968708;
 			
 			static Layout() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();

@@ -95,7 +95,7 @@ namespace FenlaRix.Mobile.CustomerApp.Utilities
                             }
                             catch(System.AggregateException aggregateException)
                             {
-                                if (aggregateException.IsTimeout())
+                                if (App.IsTimeout(aggregateException))
                                 {
                                     // The alert runs on its own task so the continuation does not
                                     // wait on the user. Choosing retry (button 0) starts a whole
@@ -112,12 +112,12 @@ namespace FenlaRix.Mobile.CustomerApp.Utilities
                                 }
                                 else
                                 {
-                                    aggregateException.LogExceptions();
+                                    App.LogExceptions(aggregateException);
                                 }
                             }
                             catch(System.Exception exception)
                             {
-                                exception.LogRaygunError(Settings.Username);
+                                App.LogRaygunError(exception, Settings.Username);
                             }
                         }
                         ).ConfigureAwait(continueOnCapturedContext: true);
@@ -131,7 +131,7 @@ namespace FenlaRix.Mobile.CustomerApp.Utilities
             }
             catch (System.Exception e)
             {
-                e.LogRaygunError();
+                App.LogRaygunError(e);
             }
         }
 
@@ -175,7 +175,7 @@ namespace FenlaRix.Mobile.CustomerApp.Utilities
                             var readTask = JObject.Parse(content);
                             if (readTask == null || readTask["Data"] == null)
                             {
-                                new System.Exception(content).LogRaygunError(Settings.Username);
+                                App.LogRaygunError(new System.Exception(content), Settings.Username);
                                 return;
                             }
 
@@ -222,19 +222,19 @@ namespace FenlaRix.Mobile.CustomerApp.Utilities
             {
                 // Timeout and socket failures get a generic alert here, with no retry offered,
                 // unlike the asynchronous fetch.
-                if (ae.IsTimeout() || ae.IsSocket())
+                if (App.IsTimeout(ae) || App.IsSocket(ae))
                 {
                     //Display: No Network, Server Down Timeout or Socket
                     Task.Run(async () => { await AndroidHelper.DisplayGenericErrorAlert(); });
                 }
                 else
                 {
-                    ae.LogExceptions();
+                    App.LogExceptions(ae);
                 }
             }
             catch (System.Exception e)
             {
-                e.LogRaygunError(Settings.Username);
+                App.LogRaygunError(e, Settings.Username);
             }
         }
 

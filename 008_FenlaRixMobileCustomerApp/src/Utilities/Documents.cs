@@ -84,7 +84,7 @@ namespace FenlaRix.Mobile.CustomerApp.Utilities
                             }
                             catch (System.AggregateException aggregateException)
                             {
-                                if (aggregateException.IsTimeout())
+                                if (App.IsTimeout(aggregateException))
                                 {
                                     Task.Run(async () =>
                                     {
@@ -99,13 +99,13 @@ namespace FenlaRix.Mobile.CustomerApp.Utilities
                                 }
                                 else
                                 {
-                                    aggregateException.LogExceptions();
+                                    App.LogExceptions(aggregateException);
                                 }
 
                             }
                             catch (System.Exception exception)
                             {
-                                exception.LogRaygunError(Settings.Username);
+                                App.LogRaygunError(exception, Settings.Username);
                             }
                         }
                         ).ConfigureAwait(continueOnCapturedContext: false);
@@ -118,7 +118,7 @@ namespace FenlaRix.Mobile.CustomerApp.Utilities
             }
             catch(System.Exception e)
             {
-                e.LogRaygunError();
+                App.LogRaygunError(e);
             }
         }
 
@@ -170,19 +170,19 @@ namespace FenlaRix.Mobile.CustomerApp.Utilities
             }
             catch (AggregateException ae)
             {
-                if (ae.IsTimeout() || ae.IsSocket())
+                if (App.IsTimeout(ae) || App.IsSocket(ae))
                 {
                     //Display: No Network, Server Down Timeout or Socket
                     Task.Run(async () => { await AndroidHelper.DisplayGenericErrorAlert(); });
                 }
                 else
                 {
-                    ae.LogExceptions();
+                    App.LogExceptions(ae);
                 }
             }
             catch (System.Exception e)
             {
-                e.LogRaygunError(Settings.Username);
+                App.LogRaygunError(e, Settings.Username);
             }
 
         }

@@ -49,7 +49,7 @@ namespace FenlaRix.Mobile.CustomerApp.Android.Pages
 		{
 		    _btnStartYourClaim = new Button
 		    {
-                Image = ImageSource.FromFile("startYourClaim.png"),
+                Image = (FileImageSource)ImageSource.FromFile("startYourClaim.png"),
                 Scale = Device.ScaleFactor,
 		        BackgroundColor = Color.Transparent
 		    };
@@ -86,7 +86,7 @@ namespace FenlaRix.Mobile.CustomerApp.Android.Pages
 
 		    _btnClaimStatus = new Button
 		    {
-		        Image = ImageSource.FromFile("claimsStatus.png"),
+		        Image = (FileImageSource)ImageSource.FromFile("claimsStatus.png"),
                 Scale = Device.ScaleFactor,
                 BackgroundColor = Color.Transparent
             };
@@ -138,7 +138,7 @@ namespace FenlaRix.Mobile.CustomerApp.Android.Pages
 
             _btnUploadClaimDocuments = new Button
             {
-                Image = ImageSource.FromFile("uploadClaimDocuments.png"),
+                Image = (FileImageSource)ImageSource.FromFile("uploadClaimDocuments.png"),
                 Scale = Device.ScaleFactor,
                 BackgroundColor = Color.Transparent
             };

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using FenlaRix.Mobile.CustomerApp.Android.AppResources;
 using FenlaRix.Mobile.CustomerApp.Android.Controls;
-using FenlaRix.Mobile.CustomerApp.Android.Static;
 using Xamarin.Forms;
 using Font = Xamarin.Forms.Font;
 

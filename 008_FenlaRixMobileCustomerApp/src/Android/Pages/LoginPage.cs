@@ -5,9 +5,7 @@ using System.Threading.Tasks;
 using Android.App;
 using Microsoft.Identity.Client;
 using FenlaRix.Mobile.CustomerApp.Android.AppResources;
-using FenlaRix.Mobile.CustomerApp.Android.Component;
 using FenlaRix.Mobile.CustomerApp.Android.Utilities;
-using FenlaRix.Mobile.CustomerApp.Exceptions;
 using FenlaRix.Mobile.CustomerApp.Utilities;
 using Xamarin.Forms;
 

@@ -1,6 +1,5 @@
 using Android.App;
 using Xamarin.Forms;
-using FenlaRix.Mobile.CustomerApp.Utilities.Extensions;
 using FenlaRix.Mobile.CustomerApp.Android.AppResources;
 using FenlaRix.Mobile.CustomerApp.Android.Utilities;
 namespace FenlaRix.Mobile.CustomerApp.Android.Pages

@@ -86,8 +86,8 @@ namespace FenlaRix.Mobile.CustomerApp.Android.Pages
                             {
                                 Children =
                                 {
-                                    new CreateLabel (AppResources.AppResource.MessageThirdPartyServices) 
-                                    {
+                                    new Label
+                                    { Text = AppResources.AppResource.MessageThirdPartyServices,
                                         // The thin frame with 1-unit padding and this same blue
                                         // color draws a divider line under the details button.
                                         TextColor = Color.FromRgb (2, 105, 180),
@@ -109,8 +109,8 @@ namespace FenlaRix.Mobile.CustomerApp.Android.Pages
                             {
                                 Children =
                                 {
-                                    new CreateLabel (AppResources.AppResource.SwitchOptIn)
-                                    { 
+                                    new Label
+                                    { Text = AppResources.AppResource.SwitchOptIn,
                                         TextColor = Color.FromRgb (2, 105, 180),
                                         Font = Utilities.Device.IsXLargeDevice ? Font.SystemFontOfSize(GetLargeFontByDevice(typeof(Label)), FontAttributes.Bold) : Font.SystemFontOfSize(GetMediumFontByDevice(typeof(Label)), FontAttributes.Bold)
                                     },

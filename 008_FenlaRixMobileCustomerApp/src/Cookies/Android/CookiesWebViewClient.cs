@@ -4,10 +4,9 @@ using Android.Views;
 using Android.Webkit;
 using System;
 using Uri = Android.Net.Uri;
-using FenlaRix.Mobile.Models;
-using Cookies.Android;
+using FenlaRix.Mobile.CustomerApp.Android.Cookies.Android;
 
-namespace Cookies.Android
+namespace FenlaRix.Mobile.CustomerApp.Android.Cookies.Android
 {
     /// <summary>
     /// Values are explicit, so integer casts to or from this enum depend on them; renumbering
