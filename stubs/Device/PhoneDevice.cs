@@ -147,6 +147,15 @@ namespace FenlaRix.Device {
 			return Path.GetFileNameWithoutExtension (b.ImageSource is FileImageSource f ? f.File : "");
 		}
 
+		/// <summary>The cookies a web view sends: its own collection where its type declares one.</summary>
+		public static IEnumerable<Cookie> Cookies (WebView web)
+		{
+			var own = web.GetType ().GetProperty ("Cookies", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+			if (own?.GetValue (web) is IEnumerable cookies)
+				return cookies.OfType<Cookie> ();
+			return web.Cookies?.GetAllCookies ().OfType<Cookie> () ?? Enumerable.Empty<Cookie> ();
+		}
+
 		public IReadOnlyList<ToolbarItem> ToolbarItems => Main.Invoke (() => CurrentPage?.ToolbarItems.ToList () ?? new List<ToolbarItem> ());
 
 		/// <summary>The screen as text, with what the app asked the phone to do since the last look.</summary>
@@ -171,9 +180,8 @@ namespace FenlaRix.Device {
 					break;
 				case WebView web:
 					sb.AppendLine ("  web view: " + (web.Source as UrlWebViewSource)?.Url);
-					if (web.GetType ().GetProperty ("Cookies")?.GetValue (web) is IEnumerable cookies)
-						foreach (var c in cookies)
-							sb.AppendLine ("    cookie " + c);
+					foreach (var c in Cookies (web))
+						sb.AppendLine ("    cookie " + c);
 					break;
 				case ActivityIndicator busy when busy.IsRunning:
 					sb.AppendLine ("  (busy)");
