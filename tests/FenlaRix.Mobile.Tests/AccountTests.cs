@@ -1,0 +1,83 @@
+using System.IO;
+using System.Linq;
+using Android.Runtime;
+using FenlaRix.Mobile.CustomerApp.Android.AppResources;
+using FenlaRix.Mobile.CustomerApp.Utilities;
+using FenlaRix.Stubs.Server;
+using Xunit;
+
+namespace FenlaRix.Mobile.Tests {
+
+	public class AccountTests : DeviceTest {
+		[Fact]
+		public void SignInCreatesTheAccountAndFetchesThePlans ()
+		{
+			LaunchSignedOut ();
+			SignIn ("new.traveler@example.com", "Nora", "Newman");
+
+			var account = CustomerServer.Accounts ().Single (c => c.Email == "new.traveler@example.com");
+			Assert.Equal (account.AccountId.ToString (), Settings.UserAccountId);
+			Assert.Equal ("new.traveler@example.com", Settings.Username);
+			Assert.Contains ("Hi, Nora", Device.ToolbarItems.Select (t => t.Text));
+			Assert.True (Device.WaitFor (() => File.Exists (Documents.XmlFilePath) && File.Exists (Claims.XmlFilePath)));
+			Assert.True (File.Exists (Documents.PolicyDocumentPath ("P-1001", "COB")));
+		}
+
+		[Fact]
+		public void SignOutForgetsTheUserTheirPlansAndCookies ()
+		{
+			LaunchSignedOut ();
+			SignIn ("new.traveler@example.com", "Nora", "Newman");
+			Assert.True (Device.WaitFor (() => File.Exists (Documents.XmlFilePath)));
+			global::Android.Webkit.CookieManager.Instance.SetCookie (AppResource.BaseUrl, "appIdToken=" + Settings.IdToken);
+
+			SignOut ();
+
+			Assert.False (File.Exists (Settings.SettingsFile));
+			Assert.False (File.Exists (Documents.XmlFilePath));
+			Assert.False (File.Exists (Claims.XmlFilePath));
+			Assert.Null (global::Android.Webkit.CookieManager.Instance.GetCookie (AppResource.BaseUrl));
+			Assert.Contains ("Sign In", Device.ToolbarItems.Select (t => t.Text));
+		}
+
+		[Fact]
+		public void CancelledPasswordResetOffersRetry ()
+		{
+			LaunchSignedOut ();
+			Device.Menu ("Sign In");
+			Device.Tap ("Reset Password");
+			Assert.True (Device.WaitFor (() => Phone.Questions.Any (q => q.Prompt == "Reset password")));
+
+			Device.Fill (null);
+
+			Assert.True (Device.WaitFor (() => Dialog (AppResource.ErrorResetPassword)));
+			Assert.Equal (new [] { "Retry", "Cancel" }, Phone.Dialogs.Single ().Buttons);
+			Device.Answer ("Retry");
+			Assert.True (Device.WaitFor (() => Phone.Questions.Any (q => q.Prompt == "Reset password")));
+			Device.Fill ("new.traveler@example.com");
+			Assert.Empty (Phone.Dialogs);
+		}
+
+		[Fact]
+		public void ServerThatDoesNotAnswerAtSignInIsReportedAndNoAccountIsMade ()
+		{
+			LaunchSignedOut ();
+			var reports = ReportsSince ();
+			FenlaRix.Device.PhoneDevice.Server.StopAsync ().Wait ();
+			try {
+				Device.Menu ("Sign In");
+				Device.Tap ("Sign In");
+				Assert.True (Device.WaitFor (() => Phone.Questions.Count > 0));
+				Device.Fill ("new.traveler@example.com", "Nora", "Newman");
+
+				Assert.True (Device.WaitFor (() => Dialog ("Error:")));
+				Assert.Equal ("Unable to create account", Phone.Dialogs.Single ().Message);
+				Assert.Contains (reports (new [] { "log" }), r => r.Contains ("Raygun [Unknown host localhost]") && r.Contains ("ConnectException"));
+				Device.Answer ("Dismiss");
+				Assert.False (Settings.IsLoggedIn);
+			} finally {
+				FenlaRix.Device.PhoneDevice.EnsureServer ();
+			}
+		}
+	}
+}
