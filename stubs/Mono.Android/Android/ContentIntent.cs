@@ -18,7 +18,8 @@ namespace Android.Content {
 		public virtual Resources Resources => Resources.System;
 
 		public virtual Java.Lang.Object GetSystemService (string name)
-			=> name == ConnectivityService ? new Android.Net.ConnectivityManager () : null;
+			=> name == ConnectivityService ? new Android.Net.ConnectivityManager ()
+				: name == NotificationService ? new Android.App.NotificationManager () : null;
 
 		public virtual void StartActivity (Intent intent) => Phone.Report ("intent", intent.Describe ());
 	}
@@ -48,6 +49,8 @@ namespace Android.Content {
 		public Intent (string action) { this.action = action; }
 		public Intent (string action, Android.Net.Uri uri) { this.action = action; data = uri; }
 
+		public string Action => action;
+
 		public Intent SetAction (string action) { this.action = action; return this; }
 		public Intent SetType (string type) { this.type = type; return this; }
 		public Intent SetFlags (ActivityFlags flags) { this.flags = flags; return this; }
@@ -61,6 +64,8 @@ namespace Android.Content {
 
 		public Intent PutExtra (string name, string value) => Put (name, value);
 		public Intent PutExtra (string name, string [] value) => Put (name, value);
+
+		public string GetStringExtra (string name) => extras.FirstOrDefault (e => e.Key == name).Value as string;
 
 		Intent Put (string name, object value)
 		{
