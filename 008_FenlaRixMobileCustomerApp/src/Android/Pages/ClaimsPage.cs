@@ -43,7 +43,7 @@ namespace FenlaRix.Mobile.CustomerApp.Android.Pages
 
         /// <summary>
         /// Button order in the returned stack sets the on-screen order: start claim, status, FAQ,
-        /// support, upload.
+        /// support, upload, claim photos.
         /// </summary>
         protected override Layout PageContent()
 		{
@@ -135,6 +135,8 @@ namespace FenlaRix.Mobile.CustomerApp.Android.Pages
 	        // Unlike the FAQ button, this one carries an id and routes its clicks through the
 	        // shared HandleButtonClick.
 	        Button claimsSupportButton = CreateButton(buttonId, imageName, HandleButtonClick);
+	        Button claimPhotosButton = CreateButton("chooseclaimpolicy", "submitClaimPhotos.png", HandleButtonClick);
+	        claimPhotosButton.Text = AppResource.TitleSubmitClaimPhotos;
 
             _btnUploadClaimDocuments = new Button
             {
@@ -181,7 +183,8 @@ namespace FenlaRix.Mobile.CustomerApp.Android.Pages
                     _btnClaimStatus, 
                     faqButton, 
                     claimsSupportButton,
-                    _btnUploadClaimDocuments
+                    _btnUploadClaimDocuments,
+                    claimPhotosButton
                 }
             };
             return stack;
