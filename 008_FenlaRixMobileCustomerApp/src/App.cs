@@ -540,7 +540,8 @@ namespace FenlaRix.Mobile.CustomerApp
 
                 var content = new StringContent(jsonData, Encoding.UTF8, "application/json"); 
 
-                using (var client = new HttpClient(new Xamarin.Android.Net.AndroidClientHandler()))
+                // Not disposed at the end of the block: disposing cancels the post while it runs.
+                var client = new HttpClient(new Xamarin.Android.Net.AndroidClientHandler());
                 {
 
                     client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
@@ -573,7 +574,8 @@ namespace FenlaRix.Mobile.CustomerApp
 				var resourceUrl = string.Format("{0}api/mobile/resistration?registrationId={1}&userCode={2}&platformTypeCodeId={3}", AppResource.BaseApiUrl,
 					registrationId , WebUtility.UrlEncode(userCode), platformTypeCodeId);
 
-				using (var client = new HttpClient(new Xamarin.Android.Net.AndroidClientHandler()))
+				// Not disposed at the end of the block: disposing cancels the delete while it runs.
+				var client = new HttpClient(new Xamarin.Android.Net.AndroidClientHandler());
 				{
 					client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
 					client.DefaultRequestHeaders.Add("Authorization", "Bearer " + Settings.IdToken);
@@ -610,7 +612,8 @@ namespace FenlaRix.Mobile.CustomerApp
 					// JSON array of strings.
 					var body = new StringContent(JsonConvert.SerializeObject(claimPhotos), Encoding.UTF8, "application/json");
 
-					using (var client = new HttpClient(new Xamarin.Android.Net.AndroidClientHandler()))
+					// Not disposed at the end of the block: disposing cancels the post while it runs.
+					var client = new HttpClient(new Xamarin.Android.Net.AndroidClientHandler());
 					{
 						client.BaseAddress = new Uri(url);
 						client.DefaultRequestHeaders.Accept.Clear();
