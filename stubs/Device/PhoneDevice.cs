@@ -42,6 +42,9 @@ namespace FenlaRix.Device {
 			get { lock (reports) return reports.ToArray (); }
 		}
 
+		/// <summary>The server replacement when this process started it.</summary>
+		public static Microsoft.AspNetCore.Builder.WebApplication Server { get; private set; }
+
 		/// <summary>Starts the server replacement in this process when nothing answers at the app's URL.</summary>
 		public static void EnsureServer ()
 		{
@@ -50,7 +53,7 @@ namespace FenlaRix.Device {
 				using (var client = new TcpClient ())
 					client.Connect (url.Host, url.Port);
 			} catch (SocketException) {
-				global::FenlaRix.Stubs.Server.CustomerServer.Start (url.GetLeftPart (UriPartial.Authority));
+				Server = global::FenlaRix.Stubs.Server.CustomerServer.Start (url.GetLeftPart (UriPartial.Authority));
 			}
 		}
 
@@ -95,6 +98,8 @@ namespace FenlaRix.Device {
 
 		static IEnumerable<Element> Walk (Element e)
 		{
+			if (e is VisualElement v && !v.IsVisible)
+				yield break; // hidden, with all it holds, as on a phone's screen
 			yield return e;
 			if (e is ListView)
 				yield break;
@@ -211,7 +216,8 @@ namespace FenlaRix.Device {
 
 		public void Tap (string name)
 		{
-			var button = Find<Button> (b => Is (ButtonName (b), name), "button \"" + name + "\"");
+			// A button whose text runs over lines (a plan and its dates) is also found by its first line.
+			var button = Find<Button> (b => Is (ButtonName (b), name) || Is (ButtonName (b).Split ('\n') [0], name), "button \"" + name + "\"");
 			Main.Post (_ => ((IButtonController) button).SendClicked (), null);
 			Settle ();
 		}
@@ -276,6 +282,14 @@ namespace FenlaRix.Device {
 		public void Back ()
 		{
 			Main.Post (_ => RootPage?.SendBackButtonPressed (), null);
+			Settle ();
+		}
+
+		/// <summary>The push service sends a message to the app's registration with ADM or GCM.</summary>
+		public void Push (string message)
+		{
+			if (!Com.Amazon.Device.Messaging.ADM.Send (message) && !Gcm.Client.GcmClient.Send (message))
+				throw new InvalidOperationException ("The app holds no push registration");
 			Settle ();
 		}
 	}

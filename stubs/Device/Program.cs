@@ -16,12 +16,14 @@ namespace FenlaRix.Device {
   toggle [n]            toggle the (n-th) switch
   pick <text>           pick the list row that shows that text
   back                  the back key
+  push <message>        the push service sends a message to the app's registration
   show                  show the screen again
   quit";
 
 		static int Main (string [] args)
 		{
-			string data = Path.Combine (Path.GetTempPath (), "fenlarix-device");
+			// A new folder each run by default: the server replacement started here begins from its seed too.
+			string data = Path.Combine (Path.GetTempPath (), "fenlarix-device-" + Guid.NewGuid ().ToString ("N"));
 			string manufacturer = "Google";
 			for (int i = 0; i + 1 < args.Length; i += 2) {
 				if (args [i] == "--data") data = args [i + 1];
@@ -54,6 +56,7 @@ namespace FenlaRix.Device {
 					case "toggle": device.Toggle (rest.Length > 0 ? int.Parse (rest) : 0); break;
 					case "pick": device.Pick (rest); break;
 					case "back": device.Back (); break;
+					case "push": device.Push (rest); break;
 					case "show": break;
 					case "quit": return 0;
 					default: Console.WriteLine (Help); continue;
