@@ -59,11 +59,11 @@ namespace FenlaRix.Mobile.Tests {
 		}
 
 		[Fact]
-		public void ServerThatDoesNotAnswerAtSignInIsReportedAndNoAccountIsMade ()
+		public async System.Threading.Tasks.Task ServerThatDoesNotAnswerAtSignInIsReportedAndNoAccountIsMade ()
 		{
 			LaunchSignedOut ();
 			var reports = ReportsSince ();
-			FenlaRix.Device.PhoneDevice.Server.StopAsync ().Wait ();
+			await FenlaRix.Device.PhoneDevice.Server.StopAsync ();
 			try {
 				Device.Menu ("Sign In");
 				Device.Tap ("Sign In");

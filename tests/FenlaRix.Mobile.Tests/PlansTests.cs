@@ -63,7 +63,7 @@ namespace FenlaRix.Mobile.Tests {
 		}
 
 		[Fact]
-		public void RefreshWithTheServerDownShowsTheGenericErrorAndKeepsThePlans ()
+		public async System.Threading.Tasks.Task RefreshWithTheServerDownShowsTheGenericErrorAndKeepsThePlans ()
 		{
 			LaunchSignedOut ();
 			SignIn ("new.traveler@example.com", "Nora", "Newman");
@@ -71,7 +71,7 @@ namespace FenlaRix.Mobile.Tests {
 			var index = File.ReadAllText (Documents.XmlFilePath);
 			Device.Tap ("policies");
 			Device.Tap ("currentPolicies");
-			FenlaRix.Device.PhoneDevice.Server.StopAsync ().Wait ();
+			await FenlaRix.Device.PhoneDevice.Server.StopAsync ();
 			try {
 				Device.Tap ("Refresh");
 

@@ -234,13 +234,10 @@ namespace Android.Runtime {
 		// --- references ---
 
 		public static IntPtr NewGlobalRef (IntPtr jobject) => jobject;
-		public static IntPtr NewLocalRef (IntPtr jobject) => jobject;
 		public static void DeleteGlobalRef (IntPtr jobject) { }
 		public static void DeleteLocalRef (IntPtr jobject) { }
-		public static void DeleteWeakGlobalRef (IntPtr jobject) { }
 
 		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
-		public static IntPtr ToJniHandle (IJavaObject value) => ToLocalJniHandle (value);
 
 		// --- strings ---
 
@@ -403,7 +400,6 @@ namespace Android.Runtime {
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod) => CallIntMethod (jobject, jmethod, null);
 		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => As<long> (Call (jobject, jmethod, parms));
 		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod) => CallLongMethod (jobject, jmethod, null);
-		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => As<double> (Call (jobject, jmethod, parms));
 
 		public static unsafe IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => CallObjectMethod (jobject, jmethod, parms);
 		public static unsafe IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallObjectMethod (jobject, jmethod, null);
@@ -419,10 +415,7 @@ namespace Android.Runtime {
 		public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => HandleOf (CallStatic (jclass, jmethod, parms));
 		public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod) => CallStaticObjectMethod (jclass, jmethod, null);
 		public static unsafe void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => CallStatic (jclass, jmethod, parms);
-		public static unsafe void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod) => CallStatic (jclass, jmethod, null);
 		public static unsafe bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => As<bool> (CallStatic (jclass, jmethod, parms));
-		public static unsafe int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => As<int> (CallStatic (jclass, jmethod, parms));
-		public static unsafe long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => As<long> (CallStatic (jclass, jmethod, parms));
 
 		// --- fields ---
 
@@ -457,14 +450,11 @@ namespace Android.Runtime {
 		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID) => HandleOf (GetField (Resolve (jobject), null, jfieldID));
 		public static bool GetBooleanField (IntPtr jobject, IntPtr jfieldID) => As<bool> (GetField (Resolve (jobject), null, jfieldID));
 		public static int GetIntField (IntPtr jobject, IntPtr jfieldID) => As<int> (GetField (Resolve (jobject), null, jfieldID));
-		public static long GetLongField (IntPtr jobject, IntPtr jfieldID) => As<long> (GetField (Resolve (jobject), null, jfieldID));
 		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) => HandleOf (GetField (null, ((Java.Lang.Class) Resolve (jclass)).Type, jfieldID));
-		public static int GetStaticIntField (IntPtr jclass, IntPtr jfieldID) => As<int> (GetField (null, ((Java.Lang.Class) Resolve (jclass)).Type, jfieldID));
 
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, IntPtr val) => SetField (Resolve (jobject), jfieldID, Resolve (val));
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, bool val) => SetField (Resolve (jobject), jfieldID, (object) val);
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, int val) => SetField (Resolve (jobject), jfieldID, (object) val);
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, long val) => SetField (Resolve (jobject), jfieldID, (object) val);
 
 		// --- object creation ---
 
@@ -522,8 +512,6 @@ namespace Android.Runtime {
 				result.SetValue (Convert (source [i], element_type), i);
 			return result;
 		}
-
-		public static T [] GetArray<T> (IntPtr array_ptr) => (T []) GetArray (array_ptr, JniHandleOwnership.DoNotTransfer, typeof (T));
 
 		public static void CopyArray (byte [] src, IntPtr dest) => Array.Copy (src, (byte []) Resolve (dest), src.Length);
 		public static void CopyArray (IntPtr src, byte [] dest) => Array.Copy ((byte []) Resolve (src), dest, dest.Length);

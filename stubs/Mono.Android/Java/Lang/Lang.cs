@@ -86,11 +86,6 @@ namespace Java.Lang {
 		public RuntimeException (string message, System.Exception inner) : base (message, inner) { }
 	}
 
-	[Register ("java/lang/IllegalStateException", DoNotGenerateAcw = true)]
-	public class IllegalStateException : RuntimeException {
-		public IllegalStateException (string message) : base (message) { }
-	}
-
 	[Register ("java/lang/IllegalArgumentException", DoNotGenerateAcw = true)]
 	public class IllegalArgumentException : RuntimeException {
 		public IllegalArgumentException (string message) : base (message) { }
@@ -126,11 +121,6 @@ namespace Java.Lang {
 
 	[Register ("java/lang/Iterable", "", "")]
 	public interface IIterable : IJavaObject { }
-
-	[Register ("java/lang/Runnable", "", "")]
-	public interface IRunnable : IJavaObject {
-		void Run ();
-	}
 }
 
 namespace Java.Lang.Reflect {

@@ -79,13 +79,6 @@ namespace Java.Lang {
 			return value == null || ReferenceEquals (value, this) ? GetType ().FullName : value.ToString ();
 		}
 
-		public static implicit operator Object (string value) => value == null ? null : new Object (JNIEnv.NewString (value), JniHandleOwnership.TransferLocalRef);
-		public static implicit operator Object (long value) => new Long (value);
-		public static implicit operator Object (int value) => new Integer (value);
-		public static implicit operator Object (bool value) => new Boolean (value);
-		public static explicit operator string (Object value) => value?.ToString ();
 		public static explicit operator long (Object value) => System.Convert.ToInt64 (JNIEnv.Resolve (value.Handle) is Long l ? l.LongValue () : JNIEnv.Resolve (value.Handle));
-		public static explicit operator int (Object value) => System.Convert.ToInt32 (JNIEnv.Resolve (value.Handle) is Integer i ? i.IntValue () : JNIEnv.Resolve (value.Handle));
-		public static explicit operator bool (Object value) => System.Convert.ToBoolean (JNIEnv.Resolve (value.Handle) is Boolean b ? b.BooleanValue () : JNIEnv.Resolve (value.Handle));
 	}
 }
