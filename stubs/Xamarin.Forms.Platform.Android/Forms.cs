@@ -1,6 +1,6 @@
 // Stand-in for Xamarin.Forms' Android platform start-up, Xamarin.Forms.Forms (Init and Context): it gives the
 // real Xamarin.Forms core its platform services (main thread, timers, named sizes), the services an
-// Application needs, and shows Forms' alerts and action sheets as dialogs on the device (Android.Runtime.Phone).
+// Application needs, and shows Forms' alerts as dialogs on the device (Android.Runtime.Phone).
 using System;
 using System.IO;
 using System.Linq;
@@ -34,7 +34,6 @@ namespace Xamarin.Forms {
 			Device.SetIdiom (TargetIdiom.Phone);
 			DependencyService.Register<ISystemResourcesProvider, SystemResourcesProvider> ();
 			MessagingCenter.Subscribe<Page, AlertArguments> (subscriber, Page.AlertSignalName, (page, args) => ShowAlert (args));
-			MessagingCenter.Subscribe<Page, ActionSheetArguments> (subscriber, Page.ActionSheetSignalName, (page, args) => ShowActionSheet (args));
 		}
 
 		static void ShowAlert (AlertArguments args)
@@ -44,21 +43,6 @@ namespace Xamarin.Forms {
 			dialog.Choose = index => {
 				Phone.Close (dialog);
 				args.SetResult (args.Accept != null && index == 0);
-			};
-			Phone.Open (dialog);
-		}
-
-		static void ShowActionSheet (ActionSheetArguments args)
-		{
-			var buttons = (args.Buttons ?? Enumerable.Empty<string> ()).Where (b => b != null).ToList ();
-			if (args.Destruction != null)
-				buttons.Add (args.Destruction);
-			if (args.Cancel != null)
-				buttons.Add (args.Cancel);
-			var dialog = new PhoneDialog { Title = args.Title, Buttons = buttons.ToArray () };
-			dialog.Choose = index => {
-				Phone.Close (dialog);
-				args.SetResult (index >= 0 && index < buttons.Count ? buttons [index] : args.Cancel);
 			};
 			Phone.Open (dialog);
 		}
