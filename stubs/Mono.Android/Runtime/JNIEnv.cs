@@ -212,10 +212,7 @@ namespace Android.Runtime {
 
 		public static IntPtr GetObjectClass (IntPtr jobject)
 		{
-			var value = Resolve (jobject);
-			return value is IJavaObject j && value is Java.Lang.Object o && o.JavaClassName != null
-				? FindClass (o.JavaClassName)
-				: ClassOf (value.GetType ()).Handle;
+			return ClassOf (Resolve (jobject).GetType ()).Handle;
 		}
 
 		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz)

@@ -23,9 +23,6 @@ namespace Java.Lang {
 
 		public IntPtr Handle => handle;
 
-		/// <summary>The Java class name this object answers to, when it is not its C# type's.</summary>
-		internal virtual string JavaClassName => null;
-
 		protected virtual IntPtr ThresholdClass => JNIEnv.FindClass (GetType ());
 		protected virtual Type ThresholdType => GetType ();
 
