@@ -57,6 +57,8 @@ namespace FenlaRix.Mobile.Tests {
 			SignedIn ();
 			var before = CustomerServer.ClaimPhotos ("P-1002").Count;
 			OpenPlan ("P-1002");
+			Assert.All (new [] { "Take Photo", "Choose Photos" }, text =>
+				Assert.True (Device.Elements ().OfType<Button> ().Single (b => b.Text == text).WidthRequest > 0));
 
 			AddPhoto ("Take Photo", ImageFile ("taken.jpg", 640, 480, SKEncodedImageFormat.Jpeg), 1);
 			AddPhoto ("Choose Photos", ImageFile ("chosen.png", 2400, 1800, SKEncodedImageFormat.Png), 2);

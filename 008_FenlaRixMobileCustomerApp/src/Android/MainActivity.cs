@@ -45,6 +45,7 @@ namespace FenlaRix.Mobile.CustomerApp.Android
             this.ActionBar.SetIcon(2130837593);
             // Forms must be initialised before any Forms page is built below.
             Xamarin.Forms.Forms.Init(this, bundle);           
+            App.ScreenWidth = Utilities.Device.DeviceWidth;
             // Offline only warns; startup continues and the main page is still shown.
             if (!IsOnline())
                 ShowError(AppResource.ErrorWebServiceTimeout);
