@@ -48,8 +48,7 @@ namespace FenlaRix.Mobile.CustomerApp.Android
             var notification = new Notification.Builder(context)
                 .SetContentTitle("FenlaRix")
                 .SetContentText(message)
-                // @drawable/icon, the id MainActivity gives the action bar.
-                .SetSmallIcon(2130837593)
+                .SetSmallIcon(Resource.Drawable.icon)
                 .Build();
             var notificationManager = (NotificationManager)context.GetSystemService(Context.NotificationService);
             notificationManager.Notify(0, notification);

@@ -42,7 +42,7 @@ namespace FenlaRix.Mobile.CustomerApp.Android
             this.ActionBar.SetCustomView(Resource.Layout.customActionBar);
             this.ActionBar.SetDisplayShowCustomEnabled(true);
 
-            this.ActionBar.SetIcon(2130837593);
+            this.ActionBar.SetIcon(Resource.Drawable.icon);
             // Forms must be initialised before any Forms page is built below.
             Xamarin.Forms.Forms.Init(this, bundle);           
             App.ScreenWidth = Utilities.Device.DeviceWidth;

@@ -9,6 +9,18 @@ namespace FenlaRix.Mobile.CustomerApp.Android {
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "1.0.0.0")]
 	public partial class Resource {
 		
+		public partial class Drawable {
+			
+			public const int icon = 2130837593;
+			
+			static Drawable() {
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Drawable() {
+			}
+		}
+		
 		public partial class Layout {
 			public const int abc_action_bar_title_item = 2130968576;
 			public const int abc_action_bar_up_container = 2130968577;
