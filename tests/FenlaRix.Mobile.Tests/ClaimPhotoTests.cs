@@ -106,6 +106,23 @@ namespace FenlaRix.Mobile.Tests {
 		}
 
 		[Fact]
+		public void RefreshListsAPlanThatGotAClaimAfterThePageOpenedWithNone ()
+		{
+			bool listed () => Device.Elements ().OfType<Button> ().Any (b => b.Text?.StartsWith ("Plan # P-3001") == true);
+			LaunchSignedOut ();
+			SignIn ("no.trip@example.com", "Paula", "Past");
+			Device.Tap ("claims");
+			Device.Tap ("Submit Claim Photos");
+			Assert.False (listed ());
+			lock (CustomerServer.Store.Gate)
+				CustomerServer.Accounts ().Single (c => c.Email == "no.trip@example.com").Plans.Single ().HasClaim = true;
+
+			Device.Tap ("Refresh");
+
+			Assert.True (Device.WaitFor (listed));
+		}
+
+		[Fact]
 		public void SignedOutTheButtonLeadsToSignIn ()
 		{
 			LaunchSignedOut ();

@@ -288,8 +288,14 @@ namespace FenlaRix.Mobile.CustomerApp.Android.Pages
 				await Task.Run(async () => await GetClaimDataSync());
                 // Clearing the source before assigning the new list makes the list view drop the
                 // old rows and rebind from the fresh data.
+                var refreshedPolicies = PolicyDS;
                 _listView.ItemsSource = null;
-                _listView.ItemsSource = PolicyDS;
+                _listView.ItemsSource = refreshedPolicies;
+                _listView.HeightRequest = _listView.RowHeight * (refreshedPolicies.Count + 1);
+                if (_listView.Parent == null && refreshedPolicies.Count > 0)
+                {
+                    mainLayout.Children[0] = new ScrollView { Content = _listView };
+                }
             };
 
 			mainLayout.Children.Add(refreshButton);
