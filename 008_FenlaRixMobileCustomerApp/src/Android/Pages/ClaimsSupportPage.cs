@@ -28,10 +28,9 @@ namespace FenlaRix.Mobile.CustomerApp.Android.Pages
 		        // must not collide with other request codes used by the same activity.
 		        const int phoneRequestCode = 103;
 
-		        // Skips the request when a rationale should be shown, meaning the user has already
-		        // declined once; no rationale is shown here, so the permission is simply not asked
-		        // again.
-		        if (ContextCompat.CheckSelfPermission(AppActivity, Manifest.Permission.CallPhone) != Permission.Granted && !ActivityCompat.ShouldShowRequestPermissionRationale(AppActivity, Manifest.Permission.CallPhone))
+		        // The request is made whenever the permission is missing, including after an
+		        // earlier denial.
+		        if (ContextCompat.CheckSelfPermission(AppActivity, Manifest.Permission.CallPhone) != Permission.Granted)
 		        {
 		            ActivityCompat.RequestPermissions(AppActivity, new[] { Manifest.Permission.CallPhone }, phoneRequestCode);
 		        }

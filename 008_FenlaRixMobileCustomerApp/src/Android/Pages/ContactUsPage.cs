@@ -20,10 +20,9 @@ namespace FenlaRix.Mobile.CustomerApp.Android.Pages
                 // reacts to the outcome has to compare against the same value.
                 const int requestCallPhoneId = 103;
                 
-                // The request is made only when CALL_PHONE is not yet granted and the system
-                // reports no rationale to show. In every other case the constructor returns
-                // without prompting.
-                if (global::Android.Support.V4.Content.ContextCompat.CheckSelfPermission( AppActivity, global::Android.Manifest.Permission.CallPhone) != global::Android.Content.PM.Permission.Granted && !global::Android.Support.V4.App.ActivityCompat.ShouldShowRequestPermissionRationale(AppActivity,global::Android.Manifest.Permission.CallPhone) )
+                // The request is made whenever CALL_PHONE is not yet granted, including after an
+                // earlier denial. In every other case the constructor returns without prompting.
+                if (global::Android.Support.V4.Content.ContextCompat.CheckSelfPermission( AppActivity, global::Android.Manifest.Permission.CallPhone) != global::Android.Content.PM.Permission.Granted)
                 {
                     // The request is asynchronous. The page goes on building while the dialog is
                     // open, so tapping a number before the user answers runs with whatever grant

@@ -27,11 +27,9 @@ namespace FenlaRix.Mobile.CustomerApp.Android.Pages
                 // Request code passed with the permission request; any result handler that matches
                 // on it must use the same value.
                 const int requestPhoneId = 103;
-                // The request is made only when the permission is missing and Android does not ask
-                // for a rationale; after one denial the rationale flag turns true, so this page
-                // stops asking until the flag clears.
-                if (ContextCompat.CheckSelfPermission(AppActivity, Manifest.Permission.CallPhone) != Permission.Granted &&
-                    !global::Android.Support.V4.App.ActivityCompat.ShouldShowRequestPermissionRationale(AppActivity, Manifest.Permission.CallPhone)) //Explanation not needed, since user can't see the permission anyway).
+                // The request is made whenever the permission is missing, including after an
+                // earlier denial.
+                if (ContextCompat.CheckSelfPermission(AppActivity, Manifest.Permission.CallPhone) != Permission.Granted)
                 {
                     global::Android.Support.V4.App.ActivityCompat.RequestPermissions(AppActivity, new string[] { Manifest.Permission.CallPhone }, requestPhoneId);
                 }
