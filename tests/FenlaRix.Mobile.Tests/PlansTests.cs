@@ -32,7 +32,8 @@ namespace FenlaRix.Mobile.Tests {
 			Assert.Contains ("type=application/pdf", intent);
 			var cob = CustomerServer.Accounts ().Single (c => c.Email == "new.traveler@example.com")
 				.Plans.Single (p => p.PolicyNumber == "P-1001").Documents.Single (d => d.DocumentType == "COB");
-			Assert.Equal (cob.Bytes, File.ReadAllBytes (Path.Combine (global::Android.OS.Environment.ExternalStorageDirectory.Path, "temp.pdf")));
+			Assert.Equal (cob.Bytes, File.ReadAllBytes (Path.Combine (Device.Activity.ExternalCacheDir.AbsolutePath, "temp.pdf")));
+			Assert.False (File.Exists (Path.Combine (global::Android.OS.Environment.ExternalStorageDirectory.Path, "temp.pdf")));
 
 			Device.Back ();
 			Device.Tap ("pastPolicies");

@@ -17,6 +17,15 @@ namespace Android.Content {
 
 		public virtual Resources Resources => Resources.System;
 
+		/// <summary>The app's own cache folder on external storage, named here by the app's assembly.</summary>
+		public virtual Java.IO.File ExternalCacheDir {
+			get {
+				var path = System.IO.Path.Combine (Android.OS.Environment.ExternalStorageDirectory.Path, "Android", "data", GetType ().Assembly.GetName ().Name, "cache");
+				System.IO.Directory.CreateDirectory (path);
+				return new Java.IO.File (path);
+			}
+		}
+
 		public virtual Java.Lang.Object GetSystemService (string name)
 			=> name == ConnectivityService ? new Android.Net.ConnectivityManager ()
 				: name == NotificationService ? new Android.App.NotificationManager () : null;

@@ -266,7 +266,7 @@ namespace FenlaRix.Mobile.CustomerApp.Android.Pages
                             stream.BaseStream.CopyTo(ms);
                             bytes = ms.ToArray();
 
-                            string filePath = global::Android.OS.Environment.ExternalStorageDirectory.Path + "/temp.pdf";
+                            string filePath = Xamarin.Forms.Forms.Context.ExternalCacheDir.AbsolutePath + "/temp.pdf";
                             File.WriteAllBytes(filePath, bytes);
 
                             Java.IO.File file = new Java.IO.File(filePath);
