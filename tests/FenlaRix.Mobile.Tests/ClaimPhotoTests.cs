@@ -75,6 +75,24 @@ namespace FenlaRix.Mobile.Tests {
 		}
 
 		[Fact]
+		public void PhotosCanBeAddedAndSentAfterThePageWasLeftAndShownAgain ()
+		{
+			SignedIn ();
+			var before = CustomerServer.ClaimPhotos ("P-1002").Count;
+			OpenPlan ("P-1002");
+			AddPhoto ("Take Photo", ImageFile ("left.jpg", 640, 480, SKEncodedImageFormat.Jpeg), 1);
+
+			Device.Menu ("Contact Us");
+			Device.Back ();
+			Assert.Equal (0, Tiles ());
+			AddPhoto ("Take Photo", ImageFile ("back.jpg", 640, 480, SKEncodedImageFormat.Jpeg), 1);
+			Device.Tap ("Send Photos");
+
+			Assert.True (Device.WaitFor (() => Dialog ("Send Photos")));
+			Assert.Single (CustomerServer.ClaimPhotos ("P-1002").Skip (before));
+		}
+
+		[Fact]
 		public void CancelledCameraAndGalleryLeaveNothingToSend ()
 		{
 			SignedIn ();

@@ -35,10 +35,8 @@ namespace FenlaRix.Mobile.CustomerApp.Android.Pages
             // comes from the manifest at install time.
             if ((int)Build.VERSION.SdkInt >= 23) {
                 const int requestPer = 101;
-                // The request is made only when the permission is missing and no rationale is due.
-                // If the user has already declined once, no request is made here.
-                if (ContextCompat.CheckSelfPermission(AppActivity, Manifest.Permission.Camera) != Permission.Granted &&
-                !ActivityCompat.ShouldShowRequestPermissionRationale(AppActivity, Manifest.Permission.Camera))
+                // The request is made whenever the permission is missing.
+                if (ContextCompat.CheckSelfPermission(AppActivity, Manifest.Permission.Camera) != Permission.Granted)
                 {
                     ActivityCompat.RequestPermissions(AppActivity, new string[] { Manifest.Permission.Camera }, requestPer);
                 }
@@ -54,6 +52,11 @@ namespace FenlaRix.Mobile.CustomerApp.Android.Pages
         protected override void OnAppearing()
         {
             base.OnAppearing();
+            if (MediaFileList == null)
+            {
+                MediaFileList = new List<byte[]>();
+                Content = PageContent();
+            }
             GAService.GetGasInstance().Track_App_Page("Submit Claim DocumentPage Page");
         }
 
@@ -348,8 +351,8 @@ namespace FenlaRix.Mobile.CustomerApp.Android.Pages
 
         protected override void OnDisappearing() {
             base.OnDisappearing();
-            // The list is dropped when the page is hidden. Any later use of the list after that
-            // would meet null.
+            // The list is dropped when the page is hidden; the page is rebuilt on a new list when
+            // it appears again.
             MediaFileList = null;
             GC.Collect();
         }
