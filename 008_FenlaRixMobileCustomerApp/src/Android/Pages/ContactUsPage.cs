@@ -14,7 +14,7 @@ namespace FenlaRix.Mobile.CustomerApp.Android.Pages
         {
             // Runtime permission checks only exist from API level 23. Older devices grant
             // CALL_PHONE at install time, so the block is skipped there.
-            if ((int)global::Android.OS.Build.VERSION.SdkInt >= 23)
+            if ((int)global::Android.OS.Build.VERSION.SdkInt >= Utilities.GlobalConstants.MarshmallowApiLevel)
             {
                 // The activity's permission-result callback receives this id. Any handler that
                 // reacts to the outcome has to compare against the same value.

@@ -22,7 +22,7 @@ namespace FenlaRix.Mobile.CustomerApp.Android.Pages
         {
             // Runtime permission requests exist only from API level 23; below that the manifest
             // grant applies and nothing is asked here.
-            if ((int)global::Android.OS.Build.VERSION.SdkInt >= 23)
+            if ((int)global::Android.OS.Build.VERSION.SdkInt >= GlobalConstants.MarshmallowApiLevel)
             {
                 // Request code passed with the permission request; any result handler that matches
                 // on it must use the same value.

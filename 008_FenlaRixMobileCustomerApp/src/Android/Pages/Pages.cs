@@ -19,7 +19,7 @@ namespace FenlaRix.Mobile.CustomerApp.Android.Pages
         public DocumentsPage(bool currentPoliciesPolicies) : base(currentPoliciesPolicies)
         {
             this.BackgroundColor = Color.FromRgb(2, 105, 180);
-            if ((int)Build.VERSION.SdkInt >= 23)
+            if ((int)Build.VERSION.SdkInt >= Utilities.GlobalConstants.MarshmallowApiLevel)
             {
                 int _REQUEST_FILE = 102;
                 if (global::Android.Support.V4.Content.ContextCompat.CheckSelfPermission(AppActivity, Manifest.Permission.WriteExternalStorage) != Permission.Granted)

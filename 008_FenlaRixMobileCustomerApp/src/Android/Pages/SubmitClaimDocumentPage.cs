@@ -33,7 +33,7 @@ namespace FenlaRix.Mobile.CustomerApp.Android.Pages
 
             // Runtime permissions exist only from API 23 on. Below that, the camera permission
             // comes from the manifest at install time.
-            if ((int)Build.VERSION.SdkInt >= 23) {
+            if ((int)Build.VERSION.SdkInt >= Utilities.GlobalConstants.MarshmallowApiLevel) {
                 const int requestPer = 101;
                 // The request is made whenever the permission is missing.
                 if (ContextCompat.CheckSelfPermission(AppActivity, Manifest.Permission.Camera) != Permission.Granted)
