@@ -34,7 +34,7 @@ namespace FenlaRix.Mobile.CustomerApp.Android.Controls
             paint1.SetStyle(Paint.Style.FillAndStroke);
 
             // Example: a 400 px wide canvas gives a stripe from x=0 to x=100.
-            float rectWidth = (float)canvas.Width * 0.25F;
+            float rectWidth = canvas.Width * 0.25F;
 
             // Draw some rectangles
             canvas.DrawPaint(paint1);

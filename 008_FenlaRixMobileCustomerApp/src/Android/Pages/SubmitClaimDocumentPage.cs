@@ -247,7 +247,7 @@ namespace FenlaRix.Mobile.CustomerApp.Android.Pages
                 // Tiles fill two columns left to right. For example, index 5 goes to column 1, row
                 // 2.
                 var column = i % 2;
-                var row = (int)Math.Floor((double)(i / 2));
+                var row = i / 2;
 
                 var segment = segments[i];
                 grid.Children.Add(BuildTile(segment,i), column, row);
@@ -368,7 +368,7 @@ namespace FenlaRix.Mobile.CustomerApp.Android.Pages
                 // The upload works on a copy, so the list can be cleared afterwards without
                 // touching what was sent.
                 IList<byte[]> photos = new List<byte[]>();
-                foreach (var photo in MediaFileList as IList<byte[]>)
+                foreach (var photo in MediaFileList)
                 {
                     photos.Add(photo);
                 }
