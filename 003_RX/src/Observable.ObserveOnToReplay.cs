@@ -301,7 +301,7 @@ namespace RX {
 				var __rm = global::Java.Lang.Object.GetObject<global::RX.Observable> (JNIEnv.CallObjectMethod  (Handle, id_reduce_Ljava_lang_Object_Lrx_functions_Func2_, __args), JniHandleOwnership.TransferLocalRef);
 				return __rm;
 			} finally {
-				// Only the reference created at line 231 is deleted here. The returned
+				// Only the reference created for initialValue is deleted here. The returned
 				// Observable's reference was already handed to its wrapper through
 				// TransferLocalRef and must not be freed again.
 				JNIEnv.DeleteLocalRef (native_initialValue);

@@ -16,7 +16,7 @@ namespace RX
         // Takes a predicate. The field only caches the method ID; the predicate's behaviour lives
         // entirely on the Java side.
         private static IntPtr id_all_Lrx_functions_Func1_;
-        // The amb overloads from here to line 25 differ only in arity, from an Iterable up to nine
+        // The amb overloads below differ only in arity, from an Iterable up to nine
         // Observable arguments. Each arity is a distinct Java method, which is why there are nine
         // separate fields rather than one.
         private static IntPtr id_amb_Ljava_lang_Iterable_;
@@ -77,7 +77,7 @@ namespace RX
         private static Delegate cb_compose_Lrx_Observable_Transformer_;
         // This is the method ID paired with cb_compose. The delegate and the ID belong to the same
         // Java method and must stay matched.
-        // This concat takes one Observable of Observables. The following fields, up to line 66,
+        // This concat takes one Observable of Observables. The concat fields that follow
         // take from two to nine Observable arguments, one field per arity.
         // The DelayError variants are separate Java methods with their own signatures, not flags
         // on concat, so they cannot reuse the concat IDs.
@@ -175,12 +175,12 @@ namespace RX
         private static IntPtr id_interval_JLjava_util_concurrent_TimeUnit_;
         private static IntPtr id_interval_JLjava_util_concurrent_TimeUnit_Lrx_Scheduler_;
         // Here JJ is two long values, an initial delay and a period, followed by the TimeUnit. The
-        // field on line 161 takes a single long.
+        // interval fields just above take a single long.
         private static IntPtr id_interval_JJLjava_util_concurrent_TimeUnit_;
         private static IntPtr id_interval_JJLjava_util_concurrent_TimeUnit_Lrx_Scheduler_;
         private static IntPtr id_isEmpty;
         private static IntPtr id_join_Lrx_Observable_Lrx_functions_Func1_Lrx_functions_Func1_Lrx_functions_Func2_;
-        // The just overloads run from one to ten Object arguments, lines 167 to 176. Each arity is
+        // The just overloads run from one to ten Object arguments. Each arity is
         // a separate Java method, so adding or removing an arity means adding or removing a field.
         private static IntPtr id_just_Ljava_lang_Object_;
         private static IntPtr id_just_Ljava_lang_Object_Ljava_lang_Object_;
@@ -248,7 +248,7 @@ namespace RX
         private static IntPtr id_replay;
         private static IntPtr id_replay_I;
         // In replay_IJ..., the int comes before the long and its TimeUnit, and an optional
-        // Scheduler ends the list. The variants with a Func1 selector start at line 251.
+        // Scheduler ends the list. The variants with a Func1 selector follow.
         private static IntPtr id_replay_IJLjava_util_concurrent_TimeUnit_;
         private static IntPtr id_replay_IJLjava_util_concurrent_TimeUnit_Lrx_Scheduler_;
         private static IntPtr id_replay_ILrx_Scheduler_;
@@ -289,8 +289,8 @@ namespace RX
         private static IntPtr id_skipLast_JLjava_util_concurrent_TimeUnit_Lrx_Scheduler_;
         private static IntPtr id_skipUntil_Lrx_Observable_;
         private static IntPtr id_skipWhile_Lrx_functions_Func1_;
-        // The startWith overloads take an Iterable, an Observable, or from one to nine Objects,
-        // lines 288 to 296. Each arity again needs its own ID.
+        // The startWith overloads take an Iterable, an Observable, or from one to nine Objects.
+        // Each arity again needs its own ID.
         private static IntPtr id_startWith_Ljava_lang_Iterable_;
         private static IntPtr id_startWith_Lrx_Observable_;
         private static IntPtr id_startWith_Ljava_lang_Object_;
