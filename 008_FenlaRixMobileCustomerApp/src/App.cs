@@ -319,7 +319,9 @@ namespace FenlaRix.Mobile.CustomerApp
 
 					try
 					{
-						var responseMessage = await client.PostAsync(serviceUrl, body);
+						// Through ContinueWith, a failed post is awaited as an AggregateException,
+						// which the catch below expects.
+						var responseMessage = await client.PostAsync(serviceUrl, body).ContinueWith(postTask => postTask.Result);
 
 						if (responseMessage.IsSuccessStatusCode) 
 						{
@@ -335,15 +337,15 @@ namespace FenlaRix.Mobile.CustomerApp
 					catch (AggregateException agrEx) 
 					{
 						// On a timeout the user is asked whether to retry, and the answer 0
-						// repeats the call with the same arguments. This call itself then falls
-						// through and returns 0.
+						// repeats the call with the same arguments and returns its id; otherwise
+						// this call falls through and returns 0.
 						if (IsTimeout(agrEx)) 
 						{
 							await Task.Run(async () =>
 							{
 								if (await Android.Utilities.AndroidHelper.DisplayTimeoutAlert() == 0)
 								{
-									await CreateAccountGetId(emailAddress, firstName, lastName, identityProvider, oid);
+									getCreateAccountId = await CreateAccountGetId(emailAddress, firstName, lastName, identityProvider, oid);
 								}
 							});
 						}
@@ -566,12 +568,12 @@ namespace FenlaRix.Mobile.CustomerApp
             }
         }
 
-		public static void DeleteDeviceRegistration(string registrationId, string userCode, int platformTypeCodeId)
+		public static void DeleteDeviceRegistration(string registrationId, string userCode, int platformTypeCodeId, int retriesLeft = 3)
 		{
 			try
 			{
 				// The user code is URL-encoded; the registration id is inserted as given.
-				var resourceUrl = string.Format("{0}api/mobile/resistration?registrationId={1}&userCode={2}&platformTypeCodeId={3}", AppResource.BaseApiUrl,
+				var resourceUrl = string.Format("{0}api/mobile/registration?registrationId={1}&userCode={2}&platformTypeCodeId={3}", AppResource.BaseApiUrl,
 					registrationId , WebUtility.UrlEncode(userCode), platformTypeCodeId);
 
 				// Not disposed at the end of the block: disposing cancels the delete while it runs.
@@ -581,14 +583,14 @@ namespace FenlaRix.Mobile.CustomerApp
 					client.DefaultRequestHeaders.Add("Authorization", "Bearer " + Settings.IdToken);
 					client.Timeout = new TimeSpan(0, 0, AppServiceTimeout);
 
-					// Not awaited. A failed or empty response starts the same delete again, and
-					// this repeats until a success response arrives.
+					// Not awaited. A failed or empty response starts the same delete again, up to
+					// retriesLeft more times.
 					client.DeleteAsync(resourceUrl).ContinueWith(task =>
 					{
 						var response = task.Result;
-                        if (response == null || !response.IsSuccessStatusCode)
+                        if ((response == null || !response.IsSuccessStatusCode) && retriesLeft > 0)
                         {
-                            DeleteDeviceRegistration(registrationId, userCode, platformTypeCodeId);
+                            DeleteDeviceRegistration(registrationId, userCode, platformTypeCodeId, retriesLeft - 1);
                         }
 					}).ConfigureAwait(false);
 				}

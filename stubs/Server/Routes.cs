@@ -126,37 +126,25 @@ namespace FenlaRix.Stubs.Server
                 return Envelope(true);
             });
 
-            // The app's spelling. Always 2xx for a known caller: the app repeats the call until it gets one.
-            app.MapDelete("/api/mobile/resistration", (HttpRequest r, string registrationId, string userCode, int platformTypeCodeId) =>
+            // 404 when there was no such registration.
+            app.MapDelete("/api/mobile/registration", (HttpRequest r, string registrationId, string userCode, int platformTypeCodeId) =>
             {
                 if (Email(r) == null) return Envelope(null, "Missing or unreadable id token.", 401);
                 lock (store.Gate)
                 {
                     var removed = store.Registrations.RemoveAll(x => Same(x, registrationId, userCode, platformTypeCodeId));
-                    return Envelope(removed > 0);
+                    return removed > 0 ? Envelope(true) : Envelope(false, "Unknown registration.", 404);
                 }
             });
 
             // ---- documents and claims ----
 
-            // Documents.FetchDocuments sends no Authorization header, so without one the path id is
-            // taken as is. Answered in both shapes: {PolicyDocuments} (FetchDocuments) and
-            // {Data:{PolicyDocuments}} (FetchDocumentsSync). Every document of the account is listed
-            // (the app replaces its index with the answer); Bytes only for the ones the body lacks or
-            // has older.
+            // Every document of the account is listed (the app replaces its index with the answer);
+            // Bytes only for the ones the body lacks or has older.
             app.MapPost("/api/mobile/{id}/PolicyDocuments", async (string id, HttpRequest r) =>
             {
-                Customer c;
-                if (r.Headers.ContainsKey("Authorization"))
-                {
-                    var error = Owner(r, store, id, out c);
-                    if (error != null) return error;
-                }
-                else
-                {
-                    lock (store.Gate) c = int.TryParse(id, out var n) ? store.ByAccountId(n) : null;
-                    if (c == null) return Envelope(null, "Unknown account.", 404);
-                }
+                var error = Owner(r, store, id, out var c);
+                if (error != null) return error;
 
                 var body = await ReadJson(r);
                 if (body != null && body.Value.ValueKind != JsonValueKind.Array) return Envelope(null, "Body must be a JSON array.", 400);
@@ -188,11 +176,10 @@ namespace FenlaRix.Stubs.Server
                         };
                     }).ToList();
                 }
-                return Results.Json(new { PolicyDocuments = docs, Data = new { PolicyDocuments = docs }, ErrorMessage = (string)null }, Json);
+                return Envelope(new { PolicyDocuments = docs });
             });
 
-            // Claims.FetchPoliciesWithClaim reads {LoginSucccess, PoliciesWithClaim}; the sync one reads
-            // {Data:{PoliciesWithClaim}}. Both in one object. The body (what the app holds) is not needed.
+            // The body (what the app holds) is not needed.
             app.MapPost("/api/mobile/{id}/PoliciesWithClaims", (string id, HttpRequest r) =>
             {
                 var error = Owner(r, store, id, out var c);
@@ -203,8 +190,7 @@ namespace FenlaRix.Stubs.Server
                     plans = c.Plans.Where(p => p.HasClaim)
                         .Select(p => (object)new { p.PolicyNumber, Departure = (DateTime?)p.Departure, Return = (DateTime?)p.Return }).ToList();
                 }
-                var answer = new { LoginSucccess = true, PoliciesWithClaim = plans };
-                return Results.Json(new { answer.LoginSucccess, answer.PoliciesWithClaim, Data = answer, ErrorMessage = (string)null }, Json);
+                return Envelope(new { LoginSucccess = true, PoliciesWithClaim = plans });
             });
 
             // Body: JSON array of base64 strings. No envelope: App.SendClaimPhotos reads {LoginSucccess, ClaimPhotos}.

@@ -59,6 +59,41 @@ namespace FenlaRix.Mobile.Tests {
 		}
 
 		[Fact]
+		public async System.Threading.Tasks.Task TimedOutAccountCreationOffersRetryAndTheRetrySignsIn ()
+		{
+			LaunchSignedOut ();
+			var listener = await AnswerInsteadOfTheServer (async context => {
+				if (context.Request.HttpMethod == "POST")
+					await System.Threading.Tasks.Task.Delay (3000);
+				else
+					await context.Response.OutputStream.WriteAsync (System.Text.Encoding.UTF8.GetBytes ("{\"Data\":null}"));
+			});
+			var timeout = CustomerApp.App.AppServiceTimeout;
+			CustomerApp.App.AppServiceTimeout = 1;
+			try {
+				Device.Menu ("Sign In");
+				Device.Tap ("Sign In");
+				Assert.True (Device.WaitFor (() => Phone.Questions.Count > 0));
+				Device.Fill ("new.traveler@example.com", "Nora", "Newman");
+				Assert.True (Device.WaitFor (() => Dialog ("Error")));
+				Assert.Equal (AppResource.ErrorWebTimeout, Phone.Dialogs.Single ().Message);
+			} finally {
+				CustomerApp.App.AppServiceTimeout = timeout;
+				listener.Close ();
+				FenlaRix.Device.PhoneDevice.EnsureServer ();
+			}
+
+			Device.Answer ("Retry");
+
+			Assert.True (Device.WaitFor (() => Dialog ("Sign In Successful")));
+			Device.Answer ("Not Now");
+			Assert.True (Device.WaitFor (() => Dialog ("Sign in success")));
+			Device.Answer ("OK");
+			var account = CustomerServer.Accounts ().Single (c => c.Email == "new.traveler@example.com");
+			Assert.Equal (account.AccountId.ToString (), Settings.UserAccountId);
+		}
+
+		[Fact]
 		public async System.Threading.Tasks.Task ServerThatDoesNotAnswerAtSignInIsReportedAndNoAccountIsMade ()
 		{
 			LaunchSignedOut ();

@@ -4,6 +4,8 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Threading.Tasks;
 using Android.Runtime;
 using FenlaRix.Device;
 using FenlaRix.Mobile.CustomerApp.Utilities;
@@ -60,6 +62,28 @@ namespace FenlaRix.Mobile.Tests {
 		}
 
 		protected static bool Dialog (string title) => Phone.Dialogs.Any (d => d.Title == title);
+
+		/// <summary>
+		/// Stops the server replacement and lets answer reply to every request at the app's URL
+		/// until the returned listener is closed; EnsureServer then starts the server again.
+		/// </summary>
+		protected static async Task<HttpListener> AnswerInsteadOfTheServer (Func<HttpListenerContext, Task> answer)
+		{
+			await PhoneDevice.Server.StopAsync ();
+			var listener = new HttpListener ();
+			listener.Prefixes.Add (FenlaRix.Mobile.CustomerApp.Android.AppResources.AppResource.BaseApiUrl);
+			listener.Start ();
+			_ = Task.Run (async () => {
+				while (listener.IsListening) {
+					var context = await listener.GetContextAsync ();
+					_ = Task.Run (async () => {
+						await answer (context);
+						context.Response.Close ();
+					});
+				}
+			});
+			return listener;
+		}
 
 		/// <summary>What the app asked the phone to do from here on.</summary>
 		protected Func<string [], string []> ReportsSince ()

@@ -42,6 +42,24 @@ namespace FenlaRix.Mobile.Tests {
 		}
 
 		[Fact]
+		public void TheBackgroundFetchesSaveThePlansAndClaims ()
+		{
+			LaunchSignedOut ();
+			SignIn ("new.traveler@example.com", "Nora", "Newman");
+			Assert.True (Device.WaitFor (() => File.Exists (Documents.XmlFilePath) && File.Exists (Claims.XmlFilePath)));
+			File.Delete (Documents.XmlFilePath);
+			File.Delete (Claims.XmlFilePath);
+
+			Documents.FetchDocuments ();
+			Claims.FetchPoliciesWithClaim ();
+
+			Assert.True (Device.WaitFor (() => File.Exists (Documents.XmlFilePath) && File.Exists (Claims.XmlFilePath)));
+			Assert.Equal (new [] { "P-1002" }, Claims.PoliciesWithClaim ().Select (p => p.PolicyNumber));
+			Assert.Contains (Documents.StoredDocuments (), d => d.PolicyNumber == "P-1001" && d.DocumentType == "COB");
+			Assert.Empty (Phone.Dialogs);
+		}
+
+		[Fact]
 		public void RefreshFetchesADocumentTheServerUpdated ()
 		{
 			LaunchSignedOut ();

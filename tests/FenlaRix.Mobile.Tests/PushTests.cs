@@ -58,6 +58,29 @@ namespace FenlaRix.Mobile.Tests {
 			Assert.True (Device.WaitFor (() => !Registered (id, 4)));
 		}
 
+		[Fact]
+		public async System.Threading.Tasks.Task ADeleteTheServerRefusesIsRetriedThreeTimesOnly ()
+		{
+			LaunchSignedOut ();
+			SignIn (Email, "Nora", "Newman");
+			int deletes = 0;
+			var listener = await AnswerInsteadOfTheServer (context => {
+				if (context.Request.HttpMethod == "DELETE")
+					System.Threading.Interlocked.Increment (ref deletes);
+				context.Response.StatusCode = 404;
+				return System.Threading.Tasks.Task.CompletedTask;
+			});
+			try {
+				SignOut ();
+				Assert.True (Device.WaitFor (() => deletes > 0));
+				System.Threading.Thread.Sleep (2000);
+				Assert.Equal (4, deletes);
+			} finally {
+				listener.Close ();
+				FenlaRix.Device.PhoneDevice.EnsureServer ();
+			}
+		}
+
 		static bool Registered (string id, int platform)
 			=> CustomerServer.Registrations ().Any (r => r.RegistrationId == id && r.UserCode == Email && r.PlatformTypeCodeId == platform);
 	}

@@ -58,7 +58,8 @@ namespace FenlaRix.Mobile.CustomerApp.Utilities
                     var policiesWithClaims = PoliciesWithClaim().ToArray();
                     var json = JsonConvert.SerializeObject(policiesWithClaims);
                     var contentPost = new StringContent(json, Encoding.UTF8, "application/json");
-                    using (var client = new HttpClient(new Xamarin.Android.Net.AndroidClientHandler()))
+                    // Not disposed at the end of the block: disposing cancels the post while it runs.
+                    var client = new HttpClient(new Xamarin.Android.Net.AndroidClientHandler());
                     {
                         client.BaseAddress = new Uri(restUrl);
                         // Seconds, shared with Documents.AppServiceTimeout (60 unless changed). A
@@ -83,7 +84,8 @@ namespace FenlaRix.Mobile.CustomerApp.Utilities
 
                                 if (httpResponseMessage != null && httpResponseMessage.IsSuccessStatusCode)
                                 {
-                                    var policiesWithClaimResponse = JsonConvert.DeserializeObject<PoliciesWithClaimResponse>(httpResponseMessage.Content.ReadAsStringAsync().Result);
+                                    // The payload is under "Data", as in the sync fetch.
+                                    var policiesWithClaimResponse = JObject.Parse(httpResponseMessage.Content.ReadAsStringAsync().Result)["Data"].ToObject<PoliciesWithClaimResponse>();
                                     // A failed login flag or an empty list leaves the existing
                                     // claims.xml untouched, so the stored list is never cleared
                                     // from here.

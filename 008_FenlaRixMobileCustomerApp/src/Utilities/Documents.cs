@@ -56,13 +56,17 @@ namespace FenlaRix.Mobile.CustomerApp.Utilities
                     var policyDocuments = StoredDocuments().ToArray();
                     var contentJson = JsonConvert.SerializeObject(policyDocuments);
                     var contentPost = new StringContent(contentJson, Encoding.UTF8, "application/json");
-                    using (var client = new HttpClient(new Xamarin.Android.Net.AndroidClientHandler()))
+                    // Not disposed at the end of the block: disposing cancels the post while it runs.
+                    var client = new HttpClient(new Xamarin.Android.Net.AndroidClientHandler());
                     {
                         client.BaseAddress = new Uri(restUrl);
                         client.DefaultRequestHeaders.Accept.Clear();
                         client.Timeout = TimeSpan.FromSeconds(AppServiceTimeout);
                         client.MaxResponseContentBufferSize = Int32.MaxValue;
                         client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
+                        #region Android
+                        client.DefaultRequestHeaders.Add("Authorization", "Bearer " + Settings.IdToken);
+                        #endregion
 
                         client.PostAsync(restUrl, contentPost).ContinueWith((task) =>
                         {
@@ -74,7 +78,8 @@ namespace FenlaRix.Mobile.CustomerApp.Utilities
 
                                 if (httpResponseMessage != null && httpResponseMessage.IsSuccessStatusCode)
                                 {
-                                    var policyDocumentResponse = JsonConvert.DeserializeObject<PolicyDocumentResponse>(httpResponseMessage.Content.ReadAsStringAsync().Result);
+                                    // The payload is under "Data", as in the sync fetch.
+                                    var policyDocumentResponse = JObject.Parse(httpResponseMessage.Content.ReadAsStringAsync().Result)["Data"].ToObject<PolicyDocumentResponse>();
                                     // An empty list keeps the existing index and PDFs.
                                     if (policyDocumentResponse.PolicyDocuments.Any())
                                     {
