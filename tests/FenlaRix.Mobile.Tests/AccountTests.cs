@@ -71,10 +71,7 @@ namespace FenlaRix.Mobile.Tests {
 			var timeout = CustomerApp.App.AppServiceTimeout;
 			CustomerApp.App.AppServiceTimeout = 1;
 			try {
-				Device.Menu ("Sign In");
-				Device.Tap ("Sign In");
-				Assert.True (Device.WaitFor (() => Phone.Questions.Count > 0));
-				Device.Fill ("new.traveler@example.com", "Nora", "Newman");
+				EnterSignIn ("new.traveler@example.com", "Nora", "Newman");
 				Assert.True (Device.WaitFor (() => Dialog ("Error")));
 				Assert.Equal (AppResource.ErrorWebTimeout, Phone.Dialogs.Single ().Message);
 			} finally {
@@ -100,10 +97,7 @@ namespace FenlaRix.Mobile.Tests {
 			var reports = ReportsSince ();
 			await FenlaRix.Device.PhoneDevice.Server.StopAsync ();
 			try {
-				Device.Menu ("Sign In");
-				Device.Tap ("Sign In");
-				Assert.True (Device.WaitFor (() => Phone.Questions.Count > 0));
-				Device.Fill ("new.traveler@example.com", "Nora", "Newman");
+				EnterSignIn ("new.traveler@example.com", "Nora", "Newman");
 
 				Assert.True (Device.WaitFor (() => Dialog ("Error:")));
 				Assert.Equal ("Unable to create account", Phone.Dialogs.Single ().Message);

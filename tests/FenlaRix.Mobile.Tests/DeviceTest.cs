@@ -43,15 +43,21 @@ namespace FenlaRix.Mobile.Tests {
 
 		protected void SignIn (string email, string given, string family, bool optIn = false)
 		{
-			Device.Menu ("Sign In");
-			Device.Tap ("Sign In");
-			Assert.True (Device.WaitFor (() => Phone.Questions.Count > 0));
-			Device.Fill (email, given, family);
+			EnterSignIn (email, given, family);
 			Assert.True (Device.WaitFor (() => Dialog ("Sign In Successful") || Dialog ("Sign in success")));
 			if (Dialog ("Sign In Successful"))
 				Device.Answer (optIn ? "Opt In" : "Not Now");
 			Assert.True (Device.WaitFor (() => Dialog ("Sign in success")));
 			Device.Answer ("OK");
+		}
+
+		/// <summary>Opens sign-in and gives the sign-in service the user, without waiting for the outcome.</summary>
+		protected void EnterSignIn (string email, string given, string family)
+		{
+			Device.Menu ("Sign In");
+			Device.Tap ("Sign In");
+			Assert.True (Device.WaitFor (() => Phone.Questions.Count > 0));
+			Device.Fill (email, given, family);
 		}
 
 		protected void SignOut ()
